@@ -8,9 +8,39 @@ namespace WebBrowser
     {
         private string Auth_String(int mode)
         {
+            string htmlTempStr = Common_String(siteConfig.htmlTemp_auth, mode);
+            htmlTempStr = htmlTempStr.Replace("<%認証ページタイトル%>", authTitle_txt.Text);
+            // Body text passes through GetHTMLConvert, while the auth title and the password link
+            // text are inserted as typed.
+            htmlTempStr = htmlTempStr.Replace("<%認証ページ内容%>", GetHTMLConvert(authInfo_txt.Text));
+            htmlTempStr = htmlTempStr.Replace("<%パスワード取得説明文%>", GetHTMLConvert(authInfo2_txt.Text));
+            string pass_getlink_wk = "";
+            // The mail option is checked first; a link is written only when both its target and
+            // the link text authInfo3_txt are filled, otherwise the tag becomes empty.
+            if(authPass1_rdo.Checked && !"".Equals(authPassMail_txt.Text) && !"".Equals(authInfo3_txt.Text))
+            {
+                pass_getlink_wk = "<a href=\"mailto:" + authPassMail_txt.Text + "\">" + authInfo3_txt.Text + "</a><br>\r\n";
+            }
+            else if(authPass2_rdo.Checked && !"".Equals(authPassURL_txt.Text) && !"".Equals(authInfo3_txt.Text))
+            {
+                pass_getlink_wk = "<a href=\"" + authPassURL_txt.Text + "\">" + authInfo3_txt.Text + "</a><br>\r\n";
+            }
+            htmlTempStr = htmlTempStr.Replace("<%パスワード取得方法%>", pass_getlink_wk);
+            // The same link text is also exposed on its own for templates that lay the link out
+            // themselves.
+            htmlTempStr = htmlTempStr.Replace("<%パスワード文字%>", authInfo3_txt.Text);
+            return htmlTempStr;
+        }
+
+        /// <summary>
+        /// Fills the markers that every page template shares (title, colours, ads, rule, font,
+        /// contact, copyright and top image); used by the auth, subpage and category pages.
+        /// </summary>
+        private string Common_String(string template, int mode)
+        {
             // Stored templates keep line breaks as the "%%RN%%" marker; they must be expanded
             // before any placeholder replacement so the output has real CRLF line breaks.
-            string htmlTempStr = siteConfig.htmlTemp_auth.Replace("%%RN%%", "\r\n");
+            string htmlTempStr = template.Replace("%%RN%%", "\r\n");
             string adsense = siteConfig.adsense;
             string adsense2 = siteConfig.adsense2;
             string color_bgcolor = siteConfig.color_bgcolor;
@@ -168,26 +198,6 @@ namespace WebBrowser
             }
             htmlTempStr = htmlTempStr.Replace("<%罫線%>", hr_str_strWK);
 
-            htmlTempStr = htmlTempStr.Replace("<%認証ページタイトル%>", authTitle_txt.Text);
-            // Body text passes through GetHTMLConvert, while the auth title and the password link
-            // text are inserted as typed.
-            htmlTempStr = htmlTempStr.Replace("<%認証ページ内容%>", GetHTMLConvert(authInfo_txt.Text));
-            htmlTempStr = htmlTempStr.Replace("<%パスワード取得説明文%>", GetHTMLConvert(authInfo2_txt.Text));
-            string pass_getlink_wk = "";
-            // The mail option is checked first; a link is written only when both its target and
-            // the link text authInfo3_txt are filled, otherwise the tag becomes empty.
-            if(authPass1_rdo.Checked && !"".Equals(authPassMail_txt.Text) && !"".Equals(authInfo3_txt.Text))
-            {
-                pass_getlink_wk = "<a href=\"mailto:" + authPassMail_txt.Text + "\">" + authInfo3_txt.Text + "</a><br>\r\n";
-            }
-            else if(authPass2_rdo.Checked && !"".Equals(authPassURL_txt.Text) && !"".Equals(authInfo3_txt.Text))
-            {
-                pass_getlink_wk = "<a href=\"" + authPassURL_txt.Text + "\">" + authInfo3_txt.Text + "</a><br>\r\n";
-            }
-            htmlTempStr = htmlTempStr.Replace("<%パスワード取得方法%>", pass_getlink_wk);
-            // The same link text is also exposed on its own for templates that lay the link out
-            // themselves.
-            htmlTempStr = htmlTempStr.Replace("<%パスワード文字%>", authInfo3_txt.Text);
 
             string copyright_strWK = "";
             if(!"".Equals(siteConfig.copyright))
