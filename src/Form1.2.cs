@@ -334,16 +334,16 @@ namespace WebBrowser
 			siteConfig.image67 = this.image67_txt.Text;
 			siteConfig.image68 = this.image68_txt.Text;
 			siteConfig.image69 = this.image69_txt.Text;
-			siteConfig.image60 = this.image60_txt.Text;
-			siteConfig.image61 = this.image61_txt.Text;
-			siteConfig.image62 = this.image62_txt.Text;
-			siteConfig.image63 = this.image63_txt.Text;
-			siteConfig.image64 = this.image64_txt.Text;
-			siteConfig.image65 = this.image65_txt.Text;
-			siteConfig.image66 = this.image66_txt.Text;
-			siteConfig.image67 = this.image67_txt.Text;
-			siteConfig.image68 = this.image68_txt.Text;
-			siteConfig.image69 = this.image69_txt.Text;
+			siteConfig.image70 = this.image70_txt.Text;
+			siteConfig.image71 = this.image71_txt.Text;
+			siteConfig.image72 = this.image72_txt.Text;
+			siteConfig.image73 = this.image73_txt.Text;
+			siteConfig.image74 = this.image74_txt.Text;
+			siteConfig.image75 = this.image75_txt.Text;
+			siteConfig.image76 = this.image76_txt.Text;
+			siteConfig.image77 = this.image77_txt.Text;
+			siteConfig.image78 = this.image78_txt.Text;
+			siteConfig.image79 = this.image79_txt.Text;
 			siteConfig.image80 = this.image80_txt.Text;
 			siteConfig.image81 = this.image81_txt.Text;
 			siteConfig.image82 = this.image82_txt.Text;
@@ -576,7 +576,7 @@ namespace WebBrowser
 				try{
 					// The folder part is rebuilt from the chosen path, keeping the trailing
 					// backslash. For example, "C:\img\a.png" gives "C:\img\".
-					String[] Fileary = imgDlg.FileName.Split('\\');
+					String[] Fileary = imgDlg.FileName.Split('\\', '/');
 					String WS_Path = "";
 					for(int i = 0 ; i < (Fileary.Length - 1) ; i++){
 						WS_Path += Fileary[i] + "\\";

@@ -325,10 +325,10 @@ namespace WebBrowser
             // 認証での画像セット
             if(!"".Equals(topimage_txt.Text) && System.IO.File.Exists(topimage_txt.Text))
             {
-                // Only the file name after the last backslash is kept, as in "C:\\img\\top.gif"
+                // Only the file name after the last backslash or slash is kept, as in "C:\\img\\top.gif"
                 // giving "image/top.gif", so the file must be copied into the site's image folder
                 // under that name.
-                string[] imgWK = topimage_txt.Text.Split('\\');
+                string[] imgWK = topimage_txt.Text.Split('\\', '/');
                 string img = imgWK[imgWK.Length - 1];
                 string imgStr = "<img src=\"image/" + img + "\" border=\"0\"";
                 // Alt text uses the tag-stripped title and is added only when imgalt_flg is "1".
@@ -455,7 +455,7 @@ namespace WebBrowser
 			// 認証での画像セット
 			if(!"".Equals(topimage_txt.Text) && System.IO.File.Exists(topimage_txt.Text))
 			{
-				string[] imgWK = topimage_txt.Text.Split('\\');
+				string[] imgWK = topimage_txt.Text.Split('\\', '/');
 				string img = imgWK[imgWK.Length - 1];
 				string imgStr = "<img src=\"image/" + img + "\" border=\"0\"";
 				if(!"".Equals(titleWK) && "1".Equals(config.imgalt_flg))

@@ -17,7 +17,7 @@ namespace WebBrowser
         /// htmlcreate_flg is "0". In every other case each such block is replaced by a visible
         /// &amp;lt;...&amp;gt; marker, so the preview shows where it would appear.
         /// </summary>
-        public void CreateHtml_LIST(int mode)
+        public void CreateHtml_LIST(int mode, bool categoryPage = false)
         {
             // Runs before any page is written, for the same mode.
             this.SetHtaccess(mode);
@@ -572,9 +572,9 @@ namespace WebBrowser
                 {
                     if (!"".Equals(this.topimage_txt.Text))
                     {
-                        char[] separator = new char[] { '\\' };
+                        char[] separator = new char[] { '\\', '/' };
                         string[] pathParts = this.topimage_txt.Text.Split(separator);
-                        // Only the last backslash-separated segment is kept. The file is expected
+                        // Only the last backslash- or slash-separated segment is kept. The file is expected
                         // under image/ by that name.
                         string topImageName = pathParts[pathParts.Length - 1];
                         string topImageTag = "<img src=\"image/" + topImageName + "\" border=\"0\"";
@@ -889,6 +889,14 @@ namespace WebBrowser
                 {
                 }
                 ImageData[] imageDataArray = this.imgManager.GetImageDataArray(this.DirName);
+                // カテゴリーページ：コンテンツをカテゴリー毎に並べる
+                ArrayList categoryItems = new ArrayList();
+                int categoryNo = 0;
+                string categoryFile = "";
+                if (categoryPage && (imageDataArray != null))
+                {
+                    imageDataArray = this.GetCategoryGroup(imageDataArray);
+                }
                 // With hpdelete_flg "1", every file in img and mv for this mode is deleted before
                 // items are copied, so files of removed items do not linger. Failures stop that
                 // folder's cleanup silently.
@@ -1002,7 +1010,7 @@ namespace WebBrowser
                                     catch (Exception)
                                     {
                                     }
-                                    char[] splitChars = new char[] { '\\' };
+                                    char[] splitChars = new char[] { '\\', '/' };
                                     string[] nameParts = imagePath.Split(splitChars);
                                     string fileName = nameParts[nameParts.Length - 1];
                                     // Spaces become underscores, so that the copied name works in
@@ -1048,7 +1056,7 @@ namespace WebBrowser
                             else
                             {
                                 string imgDir = this.saveDir + @"\prev\" + this.DirName + @"\img";
-                                char[] splitChars = new char[] { '\\' };
+                                char[] splitChars = new char[] { '\\', '/' };
                                 string[] nameParts = imagePath.Split(splitChars);
                                 string fileName = nameParts[nameParts.Length - 1];
                                 fileName = fileName.Replace(" ", "_");
@@ -1105,7 +1113,7 @@ namespace WebBrowser
                                     catch (Exception)
                                     {
                                     }
-                                    char[] splitChars = new char[] { '\\' };
+                                    char[] splitChars = new char[] { '\\', '/' };
                                     string[] nameParts = imagePath.Split(splitChars);
                                     string fileName = nameParts[nameParts.Length - 1];
                                     fileName = fileName.Replace(" ", "_");
@@ -1149,7 +1157,7 @@ namespace WebBrowser
                                 {
                                     imgDir = this.config.SaveHPDir + @"\" + this.DirName + @"\img";
                                 }
-                                char[] splitChars = new char[] { '\\' };
+                                char[] splitChars = new char[] { '\\', '/' };
                                 string[] nameParts = imagePath.Split(splitChars);
                                 string fileName = nameParts[nameParts.Length - 1];
                                 fileName = fileName.Replace(" ", "_");
@@ -1209,6 +1217,13 @@ namespace WebBrowser
                         body = body.Trim();
                         // Body line breaks are normalized to CRLF before GetHTMLConvert runs.
                         body = this.GetHTMLConvert(body.Replace("\n", "\r\n"));
+                        // カテゴリーページ：カテゴリーの最初のコンテンツ
+                        if (categoryPage && ((i == 0) || !cate.Equals(imageDataArray[i - 1].GetCategory())))
+                        {
+                            categoryNo++;
+                            categoryItems.Clear();
+                            categoryFile = this.GetCategoryFile(imageDataArray, i, categoryNo);
+                        }
                         // A category heading is emitted only when the category differs from the
                         // previous item's category and is not empty. The initial prevCategory
                         // value only serves as a value no real category is expected to equal.
@@ -1252,41 +1267,48 @@ namespace WebBrowser
                                 this.PutH(fileNameTable, this.siteConfig.contentsFileName + nextNumber, nextContentsFName);
                             }
                         }
-                        if ("1".Equals(this.siteConfig.createDir_flg))
+                        if (categoryPage)
                         {
-                            // top_txt5 is placed before every list entry. The link target is the
-                            // resolved file name plus .php inside the contents directory.
-                            contentsList = contentsList + this.top_txt5.Text + "<a href=\"" + this.siteConfig.contentsDirName + "/" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php\">" + title + "</a><br>\r\n";
-                            if (!"".Equals(titleInfo))
-                            {
-                                contentsList = contentsList + titleInfo + "<br>\r\n";
-                            }
-                            if (!"".Equals(siteLink))
-                            {
-                                // When several items share a site link, the last one processed
-                                // wins. The map stores the item's page path relative to the top
-                                // index.
-                                if (this.SiteLinkHashtable.ContainsKey(siteLink))
-                                {
-                                    this.SiteLinkHashtable.Remove(siteLink);
-                                }
-                                this.SiteLinkHashtable[siteLink] = this.siteConfig.contentsDirName + "/" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php";
-                            }
+                            categoryItems.Add(this.GetCategoryItem(fileNameTable, number, title, titleInfo, body, siteLink, categoryFile));
                         }
                         else
                         {
-                            contentsList = contentsList + this.top_txt5.Text + "<a href=\"" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php\">" + title + "</a><br>\r\n";
-                            if (!"".Equals(titleInfo))
+                            if ("1".Equals(this.siteConfig.createDir_flg))
                             {
-                                contentsList = contentsList + titleInfo + "<br>\r\n";
-                            }
-                            if (!"".Equals(siteLink))
-                            {
-                                if (this.SiteLinkHashtable.ContainsKey(siteLink))
+                                // top_txt5 is placed before every list entry. The link target is the
+                                // resolved file name plus .php inside the contents directory.
+                                contentsList = contentsList + this.top_txt5.Text + "<a href=\"" + this.siteConfig.contentsDirName + "/" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php\">" + title + "</a><br>\r\n";
+                                if (!"".Equals(titleInfo))
                                 {
-                                    this.SiteLinkHashtable.Remove(siteLink);
+                                    contentsList = contentsList + titleInfo + "<br>\r\n";
                                 }
-                                this.SiteLinkHashtable[siteLink] = this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php";
+                                if (!"".Equals(siteLink))
+                                {
+                                    // When several items share a site link, the last one processed
+                                    // wins. The map stores the item's page path relative to the top
+                                    // index.
+                                    if (this.SiteLinkHashtable.ContainsKey(siteLink))
+                                    {
+                                        this.SiteLinkHashtable.Remove(siteLink);
+                                    }
+                                    this.SiteLinkHashtable[siteLink] = this.siteConfig.contentsDirName + "/" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php";
+                                }
+                            }
+                            else
+                            {
+                                contentsList = contentsList + this.top_txt5.Text + "<a href=\"" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php\">" + title + "</a><br>\r\n";
+                                if (!"".Equals(titleInfo))
+                                {
+                                    contentsList = contentsList + titleInfo + "<br>\r\n";
+                                }
+                                if (!"".Equals(siteLink))
+                                {
+                                    if (this.SiteLinkHashtable.ContainsKey(siteLink))
+                                    {
+                                        this.SiteLinkHashtable.Remove(siteLink);
+                                    }
+                                    this.SiteLinkHashtable[siteLink] = this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php";
+                                }
                             }
                         }
                         string pageHtml = "";
@@ -1461,23 +1483,40 @@ namespace WebBrowser
                             // the page is requested.
                             contentsHtml = contentsPcBlock + "\r\n" + contentsHtml;
                         }
+                        if (categoryPage)
+                        {
+                            contentsHtml = contentsHtml.Replace("<%カテゴリリンク%>", "<a href=\"" + this.GetCategoryDir("../") + categoryFile + ".php\">" + cate + "</a>");
+                        }
                         contentsHtml = contentsHtml.Replace("<%カテゴリリンク%><br>", "");
                         contentsHtml = contentsHtml.Replace("<%カテゴリリンク%>", "");
                         // The password form submits back to this item's own .php file.
                         contentsHtml = contentsHtml.Replace("<%form_action%>", "action=" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php method=get");
-                        if ("1".Equals(this.siteConfig.createDir_flg))
+                        // 同じページで表示する時はコンテンツページを作らない
+                        if (!categoryPage || !this.IsCategorySame.Checked)
                         {
-                            // Pages in the contents directory must link up one level to reach the
-                            // top index. The unquoted form is also rewritten, and is given quotes.
-                            contentsHtml = contentsHtml.Replace("href=\"index.php\"", "href=\"../index.php\"");
-                            contentsHtml = contentsHtml.Replace("href=index.php", "href=\"../index.php\"");
-                            // Written into contentsDirName when createDir_flg is "1", and into the
-                            // site root otherwise.
-                            this.CreateHtml(contentsHtml, this.siteConfig.contentsDirName, "" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php", mode);
+                            if ("1".Equals(this.siteConfig.createDir_flg))
+                            {
+                                // Pages in the contents directory must link up one level to reach the
+                                // top index. The unquoted form is also rewritten, and is given quotes.
+                                contentsHtml = contentsHtml.Replace("href=\"index.php\"", "href=\"../index.php\"");
+                                contentsHtml = contentsHtml.Replace("href=index.php", "href=\"../index.php\"");
+                                // Written into contentsDirName when createDir_flg is "1", and into the
+                                // site root otherwise.
+                                this.CreateHtml(contentsHtml, this.siteConfig.contentsDirName, "" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php", mode);
+                            }
+                            else
+                            {
+                                this.CreateHtml(contentsHtml, "" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php", mode);
+                            }
                         }
-                        else
+                        // カテゴリーページ：カテゴリーの最後のコンテンツで、カテゴリーページを作成して目次に載せる
+                        if (categoryPage)
                         {
-                            this.CreateHtml(contentsHtml, "" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + number) + ".php", mode);
+                            if ((i < (imageDataArray.Length - 1)) && imageDataArray[i + 1].GetCategory().Equals(cate))
+                            {
+                                continue;
+                            }
+                            contentsList = contentsList + this.CreateHtml_Category(mode, cate, categoryInfo, categoryFile, categoryItems);
                         }
                         itemsOnPage++;
                         // Closes a top-index page once itemsPerPage items have been listed. Page 0

@@ -356,9 +356,8 @@ namespace WebBrowser
 					{
 					}
 					
-					// The file name is the part after the last backslash. A path that uses forward
-					// slashes is not split.
-					string[] topimgpath = topimage_txt.Text.Split ('\\');
+					// The file name is the part after the last backslash or slash.
+					string[] topimgpath = topimage_txt.Text.Split ('\\', '/');
 					string topimgname = topimgpath[topimgpath.Length - 1];
 
 					// The old copy is deleted first because File.Copy without the overwrite flag
@@ -929,7 +928,7 @@ namespace WebBrowser
 					{
 					}
 					
-					string[] topimgpath = topimage_txt.Text.Split ('\\');
+					string[] topimgpath = topimage_txt.Text.Split ('\\', '/');
 					string topimgname = topimgpath[topimgpath.Length - 1];
 
 					if ( File.Exists (hpDataPath2 +"\\"+ topimgname) )

@@ -62,7 +62,7 @@ namespace WebBrowser
 							}
 						} catch(Exception){}
 						//ドコモ動画はコピーして置き換え
-						string[] str3=filePath.Split('\\');
+						string[] str3=filePath.Split('\\', '/');
 						// Only the last path part is used, with spaces turned into underscores, so
 						// the copied name and the link href match. For example "C:\v\my clip.3gp"
 						// becomes "my_clip.3gp". Two sources with the same file name end up in the
@@ -146,7 +146,7 @@ namespace WebBrowser
 
 					// filePath does not exist here, so only the name is used to look up an earlier
 					// copy in mv.
-					string[] str3=filePath.Split('\\');
+					string[] str3=filePath.Split('\\', '/');
 					string filePath2 = str3[str3.Length-1] ;
 					filePath2=filePath2.Replace(" ","_");
 
@@ -169,11 +169,9 @@ namespace WebBrowser
 								data=data.Replace("<%NAME1%>", "動画ダウンロード");
 								data=data.Replace("<%NAME2%>", "動画");
 
-								// This branch only runs when filePath is absent, so this FileInfo
-								// has no file and reading Length throws. The catch then swallows
-								// it, and no au page is written, though body already holds the
-								// link.
-								System.IO.FileInfo fi = new System.IO.FileInfo(filePath);
+								// filePath is absent in this branch, so the size is taken from the copy
+								// already in mv.
+								System.IO.FileInfo fi = new System.IO.FileInfo(filePath3+"\\"+filePath2);
 								long fileSize = fi.Length;
 								data=data.Replace("<%SIZE%>",""+fileSize);
 								string str3b=filePath2.ToLower();
@@ -227,7 +225,7 @@ namespace WebBrowser
 							}
 						} catch(Exception){}
 						//ドコモ動画はコピーして置き換え
-						string[] str3=filePath.Split('\\');
+						string[] str3=filePath.Split('\\', '/');
 						string filePath2 = str3[str3.Length-1] ;
 						filePath2=filePath2.Replace(" ","_");
 
@@ -315,7 +313,7 @@ namespace WebBrowser
 						filePath3=config.SaveHPDir+"\\"+this.DirName+"\\mv";
 					}
 
-					string[] str3=filePath.Split('\\');
+					string[] str3=filePath.Split('\\', '/');
 					string filePath2 = str3[str3.Length-1] ;
 					filePath2=filePath2.Replace(" ","_");
 
@@ -343,7 +341,7 @@ namespace WebBrowser
 								data=data.Replace("<%NAME1%>", "動画ダウンロード");
 								data=data.Replace("<%NAME2%>", "動画");
 
-								System.IO.FileInfo fi = new System.IO.FileInfo(filePath);
+								System.IO.FileInfo fi = new System.IO.FileInfo(filePath3+"\\"+filePath2);
 								long fileSize = fi.Length;
 								data=data.Replace("<%SIZE%>",""+fileSize);
 								string str3b=filePath2.ToLower();
@@ -401,17 +399,17 @@ namespace WebBrowser
 
 		private void htaccess設定ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			CMInitForm frm=new CMInitForm();
+			HtaccessForm frm=new HtaccessForm();
 			frm.StartPosition  = FormStartPosition.CenterScreen;
-			frm.SetForm(this); 
 			frm.ShowDialog(this);
 			frm.Dispose();
 		}
 
 		private void 楽天アマゾンアドセンス初期設定ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			HtaccessForm frm=new HtaccessForm();
+			CMInitForm frm=new CMInitForm();
 			frm.StartPosition  = FormStartPosition.CenterScreen;
+			frm.SetForm(this); 
 			frm.ShowDialog(this);
 			frm.Dispose();
 		}
@@ -628,7 +626,7 @@ namespace WebBrowser
 				textBox.Text=of.FileName;
 
 				try {
-					string[] dir=of.FileName.Split('\\');
+					string[] dir=of.FileName.Split('\\', '/');
 					string value="";
 					// Keeps every path part except the file name, each followed by "\", so
 					// "C:\a\b.png" gives "C:\a\".

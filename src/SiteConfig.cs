@@ -259,7 +259,7 @@ namespace WebBrowser
 			"<body bgcolor=\"<%bgcolor%>\" text=\"<%textcolor%>\" link=\"<%linkcolor%>\" alink=\"<%alinkcolor%>\" vlink=\"<%vlinkcolor%>\">%%RN%%" +
 			"<%フォントサイズ開始%>%%RN%%" +
 			"<%最上位%>%%RN%%" +
-			"<div align=\"<%配置%>\">%%RN%%" +
+			"<div align=\"center\">%%RN%%" +
 			"<%トップ画像%>%%RN%%" +
 			"<%タイトル%>%%RN%%" +
 			"</div>%%RN%%" +
@@ -295,7 +295,7 @@ namespace WebBrowser
 			"<body bgcolor=\"<%bgcolor%>\" text=\"<%textcolor%>\" link=\"<%linkcolor%>\" alink=\"<%alinkcolor%>\" vlink=\"<%vlinkcolor%>\">%%RN%%" +
 			"<%フォントサイズ開始%>%%RN%%" +
 			"<%最上位%>%%RN%%" +
-			"<div align=\"<%配置%>\">%%RN%%" +
+			"<div align=\"center\">%%RN%%" +
 			"<%トップ画像%>%%RN%%" +
 			"<%タイトル%>%%RN%%" +
 			"</div>%%RN%%" +
