@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Reflection;
 using System.Text;
@@ -19,8 +21,41 @@ namespace WebBrowser.Tests
 			get { return Config.GetInstance().configPath.Replace('\\', '/') + "data/"; }
 		}
 
+		/// <summary>
+		/// Captions of the modal boxes answered so far (each is answered with Answer's result).
+		/// </summary>
+		public static List<string> Dialogs = new List<string>();
+		static Timer timer;
+
+		/// <summary>
+		/// Answers every modal box (message boxes, dialogs) that opens on this thread from now on.
+		/// </summary>
+		public static void Answer(DialogResult result)
+		{
+			Dialogs.Clear();
+			if (timer != null)
+			{
+				timer.Dispose();
+			}
+			timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+				{
+					if (open.Modal)
+					{
+						Dialogs.Add(open.GetType().Name + ":" + open.Text);
+						open.DialogResult = result;
+					}
+				}
+			};
+			timer.Start();
+		}
+
 		public static Form1 Open(string dirName)
 		{
+			Answer(DialogResult.Yes);
 			Form1 form = new Form1(dirName, dirName);
 			form.Show();
 			return form;

@@ -1,0 +1,85 @@
+using System.Collections;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace WebBrowser.Tests
+{
+	public class StorageTests
+	{
+		[Fact]
+		public void SiteSettingsRoundTripExactlyAndNewSiteGetsDefaults()
+		{
+			SiteConfig site = SiteConfig.GetInstance();
+			site.Load("store1");
+			site.title = "題 <b>名</b>";
+			site.about_txt2 = "a\r\nb\rc\n  ";
+			site.image75 = "/tmp/75.png";
+			site.Save("store1");
+			site.Load("store2");
+			Assert.Equal("ホムペタイトル", site.title);
+			Assert.Equal("", site.image75);
+			Assert.Equal("5", site.contentsPageNum);
+			site.Load("store1");
+			Assert.Equal("題 <b>名</b>", site.title);
+			Assert.Equal("a\r\nb\rc\n  ", site.about_txt2);
+			Assert.Equal("/tmp/75.png", site.image75);
+		}
+
+		[Fact]
+		public void FtpSiteListRoundTripsEncryptedAndDropsShortLines()
+		{
+			MyFTPSite sites = MyFTPSite.GetInstance();
+			sites.siteArrayList.Clear();
+			sites.siteArrayList.Add("1\tサイト\thost\t4\tuser\t6\t7");
+			sites.siteArrayList.Add("short\tline");
+			sites.Save();
+			Assert.False(File.Exists(Helper.Data + "lsite.ini"));
+			Assert.DoesNotContain("host", File.ReadAllText(Helper.Data + "lsite.ini.enc", Encoding.GetEncoding(28591)));
+			sites.Load();
+			Assert.Equal(new ArrayList { "1\tサイト\thost\t4\tuser\t6\t7" }, sites.siteArrayList);
+			Assert.Equal("サイト", sites.siteHashTable["サイトhostuser"]);
+			Assert.False(File.Exists(Helper.Data + "lsite.ini"));
+		}
+
+		[Fact]
+		public void ConfigComesBackAfterReloadAndIsEncrypted()
+		{
+			Config config = Config.GetInstance();
+			config.htaccess = "ErrorDocument 404 /secret-page.html%%RN%%Options -Indexes";
+			config.Save();
+			config.htaccess = "";
+			config.Reload();
+			Assert.Equal("ErrorDocument 404 /secret-page.html%%RN%%Options -Indexes", config.htaccess);
+			Assert.DoesNotContain("secret-page", File.ReadAllText(Helper.Data + "config.ini.enc", Encoding.GetEncoding(28591)));
+			Assert.False(File.Exists(Helper.Data + "config.ini"));
+			Assert.Equal("1", config.free_version);
+			config.htaccess = "";
+			config.Save();
+		}
+
+		[Fact]
+		public void BulkReplaceRefusesMarkerPartsAndReplacesEverySetting()
+		{
+			SiteConfig site = SiteConfig.GetInstance();
+			site.Load("store3");
+			site.about_txt1 = "りんごの話";
+			site.top_txt1 = "りんご%%RN%%<%image1%>";
+			Assert.False(site.IsReplaceOK("サイトタイトル"));
+			Assert.False(site.IsReplaceOK("RN"));
+			Assert.False(site.IsReplaceOK("image1"));
+			Assert.False(site.IsReplaceOK("%<%"));
+			Assert.True(site.IsReplaceOK("りんご"));
+			site.Replace("store3", "りんご", "みかん");
+			site.Load("store3");
+			Assert.Equal("みかんの話", site.about_txt1);
+			Assert.Equal("みかん%%RN%%<%image1%>", site.top_txt1);
+		}
+
+		[Fact]
+		public void OldDataMoveHasNothingToDo()
+		{
+			Assert.Equal(2, DataConvert.GetInstance().IsCheck());
+		}
+	}
+}
