@@ -893,6 +893,7 @@ namespace WebBrowser
                 ArrayList categoryItems = new ArrayList();
                 int categoryNo = 0;
                 string categoryFile = "";
+                string categoryText = "";
                 if (categoryPage && (imageDataArray != null))
                 {
                     imageDataArray = this.GetCategoryGroup(imageDataArray);
@@ -1223,6 +1224,7 @@ namespace WebBrowser
                             categoryNo++;
                             categoryItems.Clear();
                             categoryFile = this.GetCategoryFile(imageDataArray, i, categoryNo);
+                            categoryText = categoryInfo;
                         }
                         // A category heading is emitted only when the category differs from the
                         // previous item's category and is not empty. The initial prevCategory
@@ -1516,7 +1518,7 @@ namespace WebBrowser
                             {
                                 continue;
                             }
-                            contentsList = contentsList + this.CreateHtml_Category(mode, cate, categoryInfo, categoryFile, categoryItems);
+                            contentsList = contentsList + this.CreateHtml_Category(mode, cate, categoryText, categoryFile, categoryItems);
                         }
                         itemsOnPage++;
                         // Closes a top-index page once itemsPerPage items have been listed. Page 0

@@ -4,6 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -110,6 +111,27 @@ namespace WebBrowser.Tests
 				bmp.Save(path, System.Drawing.Imaging.ImageFormat.Png);
 			}
 			return path;
+		}
+
+		public static ImageData Item(string title, string category, string body)
+		{
+			ImageData item = new ImageData();
+			item.SetTitle(title);
+			item.SetCategory(category);
+			item.SetBody(body);
+			return item;
+		}
+
+		/// <summary>
+		/// Every relative link and image of the page leads to a file that exists.
+		/// </summary>
+		public static void AssertLinksResolve(string page)
+		{
+			string dir = Path.GetDirectoryName(Helper.Data + page);
+			foreach (Match m in Regex.Matches(Helper.Read(page), "(?:href|src)=\"([^\":?#]+)\""))
+			{
+				Assert.True(File.Exists(Path.Combine(dir, m.Groups[1].Value)), page + " -> " + m.Groups[1].Value);
+			}
 		}
 	}
 }
