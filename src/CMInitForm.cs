@@ -226,8 +226,8 @@ namespace WebBrowser
 			config.accessID = this.accessID_txt.Text;
 			config.assoID = this.assoID_txt.Text;
 			config.secret_access_key = this.secret_txt.Text;
-			config.adsense = this.adsense1_txt.Text.Replace("\r", "%%RN%%").Replace("\n", "");
-			config.adsense2 = this.adsense2_txt.Text.Replace("\r", "%%RN%%").Replace("\n", "");
+			config.adsense = this.adsense1_txt.Text.Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", "%%RN%%");
+			config.adsense2 = this.adsense2_txt.Text.Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", "%%RN%%");
 			config.Save();
 			this.Close();
 		}

@@ -575,11 +575,11 @@ namespace WebBrowser
 				topimage_txt.Text = imgDlg.FileName;
 				try{
 					// The folder part is rebuilt from the chosen path, keeping the trailing
-					// backslash. For example, "C:\img\a.png" gives "C:\img\".
+					// separator of the platform. For example, "C:\img\a.png" gives "C:\img\".
 					String[] Fileary = imgDlg.FileName.Split('\\', '/');
 					String WS_Path = "";
 					for(int i = 0 ; i < (Fileary.Length - 1) ; i++){
-						WS_Path += Fileary[i] + "\\";
+						WS_Path += Fileary[i] + Path.DirectorySeparatorChar;
 					}
 					siteConfig.app_path = WS_Path;
 					// Any exception from saving the folder or building the preview is swallowed

@@ -628,10 +628,10 @@ namespace WebBrowser
 				try {
 					string[] dir=of.FileName.Split('\\', '/');
 					string value="";
-					// Keeps every path part except the file name, each followed by "\", so
-					// "C:\a\b.png" gives "C:\a\".
+					// Keeps every path part except the file name, each followed by the platform's
+					// separator, so "C:\a\b.png" gives "C:\a\".
 					for(int i=0;i<dir.Length-1;i++) {
-						value+=dir[i]+"\\";
+						value+=dir[i]+Path.DirectorySeparatorChar;
 					}
 					this.siteConfig.app_path=value;
 					this.siteConfig.Save(this.DirName);

@@ -92,7 +92,7 @@ namespace WebBrowser
 
 		private void ok_btn_Click(object sender, System.EventArgs e)
 		{
-			config.google_sitemap = this.google_sitemap_txt.Text.Replace("\r", "%%RN%%").Replace("\n", "");
+			config.google_sitemap = this.google_sitemap_txt.Text.Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", "%%RN%%");
 			config.google_htmlfile = this.google_htmlfile_txt.Text;
 			config.Save();
 			this.Close();

@@ -73,7 +73,7 @@ namespace WebBrowser
 
 		private void ok_btn_Click(object sender, System.EventArgs e)
 		{
-			config.htaccess = this.htaccess_txt.Text.Replace("\r", "%%RN%%").Replace("\n", "");
+			config.htaccess = this.htaccess_txt.Text.Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", "%%RN%%");
 			config.Save();
 			this.Close();
 		}

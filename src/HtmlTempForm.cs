@@ -89,7 +89,7 @@ namespace WebBrowser
 
 		private void ok_btn_Click(object sender, System.EventArgs e)
 		{
-			string temp = this.temp_txt.Text.Replace("\r", "%%RN%%").Replace("\n", "");
+			string temp = this.temp_txt.Text.Replace("\r\n", "\n").Replace("\r", "\n").Replace("\n", "%%RN%%");
 			if (mode == 4)
 			{
 				siteConfig.htmlTemp_category = temp;
