@@ -16,9 +16,9 @@ namespace WebBrowser
 		}
 
 		/// <summary>
-		/// 設定フォルダ（アプリケーションデータ + \WebBrowser\）
+		/// 設定フォルダ（アプリケーションデータ + \WebBrowser\）、ファイルには保存しない
 		/// </summary>
-		public string configPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\WebBrowser\\";
+		public readonly string configPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\WebBrowser\\";
 
 		public string sound_flg = "1";
 		public string hpdelete_flg = "1";

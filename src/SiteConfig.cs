@@ -438,7 +438,7 @@ namespace WebBrowser
 		private static FieldInfo[] GetStringFields(object target)
 		{
 			return Array.FindAll(target.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance),
-				delegate(FieldInfo f) { return f.FieldType == typeof(string); });
+				delegate(FieldInfo f) { return f.FieldType == typeof(string) && !f.IsInitOnly; });
 		}
 
 		/// <summary>

@@ -53,6 +53,11 @@ namespace WebBrowser.Tests
 			Assert.Equal("ErrorDocument 404 /secret-page.html%%RN%%Options -Indexes", config.htaccess);
 			Assert.DoesNotContain("secret-page", File.ReadAllText(Helper.Data + "config.ini.enc", Encoding.GetEncoding(28591)));
 			Assert.False(File.Exists(Helper.Data + "config.ini"));
+			Encrypt.DecryptFile(Helper.Data + "config.ini.enc", "nanaco775");
+			string plain = File.ReadAllText(Helper.Data + "config.ini");
+			File.Delete(Helper.Data + "config.ini");
+			Assert.Contains("secret-page", plain);
+			Assert.DoesNotContain("configPath", plain);
 			Assert.Equal("1", config.free_version);
 			config.htaccess = "";
 			config.Save();
