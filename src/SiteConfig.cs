@@ -19,8 +19,6 @@ namespace WebBrowser
 			return siteConfig;
 		}
 
-		private Config config = Config.GetInstance();
-
 		public string IsCategorySame_string = "0";
 		public string UseCategoryDisplay = "0";
 		public string UseCategoryPage = "0";
@@ -373,7 +371,7 @@ namespace WebBrowser
 
 		private string GetPath(string dirName)
 		{
-			return config.configPath + "data\\param\\" + dirName + ".xml";
+			return Config.GetInstance().configPath + "data\\param\\" + dirName + ".xml";
 		}
 
 		/// <summary>
@@ -454,7 +452,7 @@ namespace WebBrowser
 				{
 					FieldInfo f = target.GetType().GetField(reader.Name);
 					string value = reader.ReadElementContentAsString();
-					if (f != null && f.FieldType == typeof(string))
+					if (f != null && f.FieldType == typeof(string) && !f.IsInitOnly)
 					{
 						f.SetValue(target, value);
 					}

@@ -1,3 +1,6 @@
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace WebBrowser.Tests
@@ -17,6 +20,33 @@ namespace WebBrowser.Tests
 			Assert.Contains("<title>はじめてのサイト</title>", Helper.Read("prev/start1/index.html"));
 			Assert.Empty(Helper.Dialogs);
 			form.Close();
+		}
+
+		[Fact]
+		public void ProgramStartsOverSavedProgramSettings()
+		{
+			string home = Path.Combine(Path.GetTempPath(), "wb-start-" + System.Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(home + "/WebBrowser/data");
+			Config.GetInstance().Save();
+			File.Copy(Helper.Data + "config.ini.enc", home + "/WebBrowser/data/config.ini.enc");
+			ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + typeof(Form1).Assembly.Location + "\" restart1");
+			start.UseShellExecute = false;
+			start.EnvironmentVariables["XDG_CONFIG_HOME"] = home;
+			start.EnvironmentVariables["MONO_IOMAP"] = "all";
+			using (Process program = Process.Start(start))
+			{
+				string index = home + "/WebBrowser/data/prev/restart1/index.html";
+				for (int i = 0; i < 120 && !File.Exists(index) && !program.HasExited; i++)
+				{
+					Thread.Sleep(500);
+				}
+				bool written = File.Exists(index);
+				if (!program.HasExited)
+				{
+					program.Kill();
+				}
+				Assert.True(written);
+			}
 		}
 	}
 }
