@@ -71,11 +71,7 @@ namespace WebBrowser
 			string dir = saveDir + "\\prev\\" + DirName + "\\image";
 			if (mode == 1)
 			{
-				dir = saveDir + "\\hp\\" + DirName + "\\image";
-				if (!config.SaveHPDir.Equals(""))
-				{
-					dir = config.SaveHPDir + "\\" + DirName + "\\image";
-				}
+				dir = GetHPDir() + "\\image";
 			}
 			if (!Directory.Exists(dir))
 			{
@@ -245,6 +241,14 @@ namespace WebBrowser
 					CreateHtml_LIST(1);
 				}
 			}
+			return GetHPDir();
+		}
+
+		/// <summary>
+		/// 公開用の作成先フォルダ（SaveHPDirが設定されている時はその下）
+		/// </summary>
+		private string GetHPDir()
+		{
 			if (!config.SaveHPDir.Equals(""))
 			{
 				return config.SaveHPDir + "\\" + DirName;
