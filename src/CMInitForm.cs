@@ -56,7 +56,7 @@ namespace WebBrowser
 			// 
 			this.label1.Location = new System.Drawing.Point(12, 15);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(140, 15);
+			this.label1.Size = new System.Drawing.Size(140, 17);
 			this.label1.Text = "楽天デベロッパーID";
 			// 
 			// devID_txt
@@ -70,7 +70,7 @@ namespace WebBrowser
 			// 
 			this.label2.Location = new System.Drawing.Point(12, 42);
 			this.label2.Name = "label2";
-			this.label2.Size = new System.Drawing.Size(140, 15);
+			this.label2.Size = new System.Drawing.Size(140, 17);
 			this.label2.Text = "楽天アフィリエイトID";
 			// 
 			// afiID_txt
@@ -84,7 +84,7 @@ namespace WebBrowser
 			// 
 			this.label3.Location = new System.Drawing.Point(12, 69);
 			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(140, 15);
+			this.label3.Size = new System.Drawing.Size(140, 17);
 			this.label3.Text = "アマゾン アクセスキーID";
 			// 
 			// accessID_txt
@@ -98,7 +98,7 @@ namespace WebBrowser
 			// 
 			this.label4.Location = new System.Drawing.Point(12, 96);
 			this.label4.Name = "label4";
-			this.label4.Size = new System.Drawing.Size(140, 15);
+			this.label4.Size = new System.Drawing.Size(140, 17);
 			this.label4.Text = "アマゾン アソシエイトタグ";
 			// 
 			// assoID_txt
@@ -112,7 +112,7 @@ namespace WebBrowser
 			// 
 			this.label5.Location = new System.Drawing.Point(12, 123);
 			this.label5.Name = "label5";
-			this.label5.Size = new System.Drawing.Size(140, 15);
+			this.label5.Size = new System.Drawing.Size(140, 17);
 			this.label5.Text = "アマゾン シークレットキー";
 			// 
 			// secret_txt
@@ -126,7 +126,7 @@ namespace WebBrowser
 			// 
 			this.label6.Location = new System.Drawing.Point(12, 150);
 			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(140, 15);
+			this.label6.Size = new System.Drawing.Size(140, 17);
 			this.label6.Text = "アドセンス(上段)";
 			// 
 			// adsense1_txt
@@ -142,7 +142,7 @@ namespace WebBrowser
 			// 
 			this.label7.Location = new System.Drawing.Point(12, 238);
 			this.label7.Name = "label7";
-			this.label7.Size = new System.Drawing.Size(140, 15);
+			this.label7.Size = new System.Drawing.Size(140, 17);
 			this.label7.Text = "アドセンス(下段)";
 			// 
 			// adsense2_txt
@@ -158,7 +158,7 @@ namespace WebBrowser
 			// 
 			this.hanei_btn.Location = new System.Drawing.Point(235, 323);
 			this.hanei_btn.Name = "hanei_btn";
-			this.hanei_btn.Size = new System.Drawing.Size(75, 23);
+			this.hanei_btn.Size = new System.Drawing.Size(75, 25);
 			this.hanei_btn.TabIndex = 7;
 			this.hanei_btn.Text = "反映";
 			this.hanei_btn.Click += new System.EventHandler(this.hanei_btn_Click);
@@ -167,7 +167,7 @@ namespace WebBrowser
 			// 
 			this.ok_btn.Location = new System.Drawing.Point(316, 323);
 			this.ok_btn.Name = "ok_btn";
-			this.ok_btn.Size = new System.Drawing.Size(75, 23);
+			this.ok_btn.Size = new System.Drawing.Size(75, 25);
 			this.ok_btn.TabIndex = 8;
 			this.ok_btn.Text = "OK";
 			this.ok_btn.Click += new System.EventHandler(this.ok_btn_Click);
@@ -176,7 +176,7 @@ namespace WebBrowser
 			// 
 			this.cancel_btn.Location = new System.Drawing.Point(397, 323);
 			this.cancel_btn.Name = "cancel_btn";
-			this.cancel_btn.Size = new System.Drawing.Size(75, 23);
+			this.cancel_btn.Size = new System.Drawing.Size(75, 25);
 			this.cancel_btn.TabIndex = 9;
 			this.cancel_btn.Text = "キャンセル";
 			this.cancel_btn.Click += new System.EventHandler(this.cancel_btn_Click);

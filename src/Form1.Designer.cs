@@ -663,17 +663,17 @@ namespace WebBrowser
             this.SuspendLayout();
             this.buttonHP.Location = new System.Drawing.Point(150, 10);
             this.buttonHP.Name = "buttonHP";
-            this.buttonHP.Size = new System.Drawing.Size(120, 23);
+            this.buttonHP.Size = new System.Drawing.Size(120, 25);
             this.buttonHP.TabIndex = 0;
             this.buttonHP.Text = "HP作成";
             this.buttonHP.Click += new System.EventHandler(this.buttonHP_Click);
             this.label1.Location = new System.Drawing.Point(10, 48);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(300, 15);
+            this.label1.Size = new System.Drawing.Size(300, 17);
             this.label1.Text = "■サイト";
             this.label2.Location = new System.Drawing.Point(10, 70);
             this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(135, 15);
+            this.label2.Size = new System.Drawing.Size(135, 17);
             this.label2.Text = "サイトタイトル";
             this.textBox2.Location = new System.Drawing.Point(150, 67);
             this.textBox2.Name = "textBox2";
@@ -681,7 +681,7 @@ namespace WebBrowser
             this.textBox2.TabIndex = 3;
             this.label3.Location = new System.Drawing.Point(10, 95);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(135, 15);
+            this.label3.Size = new System.Drawing.Size(135, 17);
             this.label3.Text = "キーワード";
             this.textBox12.Location = new System.Drawing.Point(150, 92);
             this.textBox12.Name = "textBox12";
@@ -689,7 +689,7 @@ namespace WebBrowser
             this.textBox12.TabIndex = 5;
             this.label4.Location = new System.Drawing.Point(10, 120);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(135, 15);
+            this.label4.Size = new System.Drawing.Size(135, 17);
             this.label4.Text = "サイト説明";
             this.textBox13.Location = new System.Drawing.Point(150, 117);
             this.textBox13.Name = "textBox13";
@@ -697,7 +697,7 @@ namespace WebBrowser
             this.textBox13.TabIndex = 7;
             this.label5.Location = new System.Drawing.Point(10, 145);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(135, 15);
+            this.label5.Size = new System.Drawing.Size(135, 17);
             this.label5.Text = "メールアドレス";
             this.textBox3.Location = new System.Drawing.Point(150, 142);
             this.textBox3.Name = "textBox3";
@@ -705,7 +705,7 @@ namespace WebBrowser
             this.textBox3.TabIndex = 9;
             this.label6.Location = new System.Drawing.Point(10, 170);
             this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(135, 15);
+            this.label6.Size = new System.Drawing.Size(135, 17);
             this.label6.Text = "お問合せ表示";
             this.textBox16.Location = new System.Drawing.Point(150, 167);
             this.textBox16.Name = "textBox16";
@@ -713,7 +713,7 @@ namespace WebBrowser
             this.textBox16.TabIndex = 11;
             this.label7.Location = new System.Drawing.Point(10, 195);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(135, 15);
+            this.label7.Size = new System.Drawing.Size(135, 17);
             this.label7.Text = "コピーライト";
             this.textBox4.Location = new System.Drawing.Point(150, 192);
             this.textBox4.Name = "textBox4";
@@ -721,11 +721,11 @@ namespace WebBrowser
             this.textBox4.TabIndex = 13;
             this.label8.Location = new System.Drawing.Point(10, 226);
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(300, 15);
+            this.label8.Size = new System.Drawing.Size(300, 17);
             this.label8.Text = "■色、文字、横線";
             this.label9.Location = new System.Drawing.Point(10, 248);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(135, 15);
+            this.label9.Size = new System.Drawing.Size(135, 17);
             this.label9.Text = "文字色";
             this.textBox6.Location = new System.Drawing.Point(150, 245);
             this.textBox6.Name = "textBox6";
@@ -737,7 +737,7 @@ namespace WebBrowser
             this.panel1.Size = new System.Drawing.Size(20, 19);
             this.label10.Location = new System.Drawing.Point(10, 273);
             this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(135, 15);
+            this.label10.Size = new System.Drawing.Size(135, 17);
             this.label10.Text = "背景色";
             this.textBox7.Location = new System.Drawing.Point(150, 270);
             this.textBox7.Name = "textBox7";
@@ -749,7 +749,7 @@ namespace WebBrowser
             this.panel2.Size = new System.Drawing.Size(20, 19);
             this.label11.Location = new System.Drawing.Point(10, 298);
             this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(135, 15);
+            this.label11.Size = new System.Drawing.Size(135, 17);
             this.label11.Text = "リンク色";
             this.textBox8.Location = new System.Drawing.Point(150, 295);
             this.textBox8.Name = "textBox8";
@@ -761,7 +761,7 @@ namespace WebBrowser
             this.panel3.Size = new System.Drawing.Size(20, 19);
             this.label12.Location = new System.Drawing.Point(10, 323);
             this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(135, 15);
+            this.label12.Size = new System.Drawing.Size(135, 17);
             this.label12.Text = "訪問済リンク色";
             this.textBox9.Location = new System.Drawing.Point(150, 320);
             this.textBox9.Name = "textBox9";
@@ -773,7 +773,7 @@ namespace WebBrowser
             this.panel4.Size = new System.Drawing.Size(20, 19);
             this.label13.Location = new System.Drawing.Point(10, 348);
             this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(135, 15);
+            this.label13.Size = new System.Drawing.Size(135, 17);
             this.label13.Text = "ポイント色";
             this.textBox10.Location = new System.Drawing.Point(150, 345);
             this.textBox10.Name = "textBox10";
@@ -785,7 +785,7 @@ namespace WebBrowser
             this.panel5.Size = new System.Drawing.Size(20, 19);
             this.label14.Location = new System.Drawing.Point(10, 373);
             this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(135, 15);
+            this.label14.Size = new System.Drawing.Size(135, 17);
             this.label14.Text = "横線色";
             this.textBox11.Location = new System.Drawing.Point(150, 370);
             this.textBox11.Name = "textBox11";
@@ -797,7 +797,7 @@ namespace WebBrowser
             this.panel6.Size = new System.Drawing.Size(20, 19);
             this.label15.Location = new System.Drawing.Point(10, 398);
             this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(135, 15);
+            this.label15.Size = new System.Drawing.Size(135, 17);
             this.label15.Text = "文字サイズ";
             this.fontSize_cmb.Items.AddRange(new object[] {
             "指定しない",
@@ -815,7 +815,7 @@ namespace WebBrowser
             this.fontSize_cmb.TabIndex = 34;
             this.label16.Location = new System.Drawing.Point(10, 424);
             this.label16.Name = "label16";
-            this.label16.Size = new System.Drawing.Size(135, 15);
+            this.label16.Size = new System.Drawing.Size(135, 17);
             this.label16.Text = "横線サイズ";
             this.hrSize_cmb.Items.AddRange(new object[] {
             "指定しない",
@@ -831,7 +831,7 @@ namespace WebBrowser
             this.hrSize_cmb.TabIndex = 36;
             this.label17.Location = new System.Drawing.Point(10, 450);
             this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(135, 15);
+            this.label17.Size = new System.Drawing.Size(135, 17);
             this.label17.Text = "横線長さ";
             this.hrWidth_cmb.Items.AddRange(new object[] {
             "指定しない",
@@ -851,7 +851,7 @@ namespace WebBrowser
             this.top_title_use_ckb.Text = "タイトルを表示する";
             this.label18.Location = new System.Drawing.Point(10, 500);
             this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(135, 15);
+            this.label18.Size = new System.Drawing.Size(135, 17);
             this.label18.Text = "トップ画像";
             this.topimage_txt.Location = new System.Drawing.Point(150, 497);
             this.topimage_txt.Name = "topimage_txt";
@@ -859,17 +859,17 @@ namespace WebBrowser
             this.topimage_txt.TabIndex = 41;
             this.button6.Location = new System.Drawing.Point(410, 497);
             this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(75, 23);
+            this.button6.Size = new System.Drawing.Size(75, 25);
             this.button6.TabIndex = 42;
             this.button6.Text = "参照";
             this.button6.Click += new System.EventHandler(this.button6_Click_1);
             this.label19.Location = new System.Drawing.Point(10, 535);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(300, 15);
+            this.label19.Size = new System.Drawing.Size(300, 17);
             this.label19.Text = "■上下のテキスト、広告";
             this.label20.Location = new System.Drawing.Point(10, 557);
             this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(135, 15);
+            this.label20.Size = new System.Drawing.Size(135, 17);
             this.label20.Text = "最上部";
             this.txt_mosttop.Location = new System.Drawing.Point(150, 554);
             this.txt_mosttop.Name = "txt_mosttop";
@@ -879,7 +879,7 @@ namespace WebBrowser
             this.txt_mosttop.TabIndex = 45;
             this.label21.Location = new System.Drawing.Point(10, 613);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(135, 15);
+            this.label21.Size = new System.Drawing.Size(135, 17);
             this.label21.Text = "最下部";
             this.txt_mostbottom.Location = new System.Drawing.Point(150, 610);
             this.txt_mostbottom.Name = "txt_mostbottom";
@@ -889,7 +889,7 @@ namespace WebBrowser
             this.txt_mostbottom.TabIndex = 47;
             this.label22.Location = new System.Drawing.Point(10, 669);
             this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(135, 15);
+            this.label22.Size = new System.Drawing.Size(135, 17);
             this.label22.Text = "アドセンス(上段)";
             this.txt_adsense1.Location = new System.Drawing.Point(150, 666);
             this.txt_adsense1.Name = "txt_adsense1";
@@ -899,7 +899,7 @@ namespace WebBrowser
             this.txt_adsense1.TabIndex = 49;
             this.label23.Location = new System.Drawing.Point(10, 725);
             this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(135, 15);
+            this.label23.Size = new System.Drawing.Size(135, 17);
             this.label23.Text = "アドセンス(下段)";
             this.txt_adsense2.Location = new System.Drawing.Point(150, 722);
             this.txt_adsense2.Name = "txt_adsense2";
@@ -909,7 +909,7 @@ namespace WebBrowser
             this.txt_adsense2.TabIndex = 51;
             this.label24.Location = new System.Drawing.Point(10, 781);
             this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(135, 15);
+            this.label24.Size = new System.Drawing.Size(135, 17);
             this.label24.Text = "外部URL";
             this.gaibu_url_txt.Location = new System.Drawing.Point(150, 778);
             this.gaibu_url_txt.Name = "gaibu_url_txt";
@@ -917,7 +917,7 @@ namespace WebBrowser
             this.gaibu_url_txt.TabIndex = 53;
             this.label25.Location = new System.Drawing.Point(10, 806);
             this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(135, 15);
+            this.label25.Size = new System.Drawing.Size(135, 17);
             this.label25.Text = "外部URL2";
             this.gaibu_url2_txt.Location = new System.Drawing.Point(150, 803);
             this.gaibu_url2_txt.Name = "gaibu_url2_txt";
@@ -925,7 +925,7 @@ namespace WebBrowser
             this.gaibu_url2_txt.TabIndex = 55;
             this.label26.Location = new System.Drawing.Point(10, 831);
             this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(135, 15);
+            this.label26.Size = new System.Drawing.Size(135, 17);
             this.label26.Text = "広告1";
             this.cm1_txt.Location = new System.Drawing.Point(150, 828);
             this.cm1_txt.Name = "cm1_txt";
@@ -935,7 +935,7 @@ namespace WebBrowser
             this.cm1_txt.TabIndex = 57;
             this.label27.Location = new System.Drawing.Point(10, 887);
             this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(135, 15);
+            this.label27.Size = new System.Drawing.Size(135, 17);
             this.label27.Text = "広告2";
             this.cm2_txt.Location = new System.Drawing.Point(150, 884);
             this.cm2_txt.Name = "cm2_txt";
@@ -945,7 +945,7 @@ namespace WebBrowser
             this.cm2_txt.TabIndex = 59;
             this.label28.Location = new System.Drawing.Point(10, 943);
             this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(135, 15);
+            this.label28.Size = new System.Drawing.Size(135, 17);
             this.label28.Text = "ランダム広告1";
             this.cm3_txt.Location = new System.Drawing.Point(150, 940);
             this.cm3_txt.Name = "cm3_txt";
@@ -955,7 +955,7 @@ namespace WebBrowser
             this.cm3_txt.TabIndex = 61;
             this.label29.Location = new System.Drawing.Point(10, 999);
             this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(135, 15);
+            this.label29.Size = new System.Drawing.Size(135, 17);
             this.label29.Text = "ランダム広告2";
             this.cm4_txt.Location = new System.Drawing.Point(150, 996);
             this.cm4_txt.Name = "cm4_txt";
@@ -965,7 +965,7 @@ namespace WebBrowser
             this.cm4_txt.TabIndex = 63;
             this.label30.Location = new System.Drawing.Point(10, 1055);
             this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(135, 15);
+            this.label30.Size = new System.Drawing.Size(135, 17);
             this.label30.Text = "友達に教える";
             this.flink1_txt.Location = new System.Drawing.Point(150, 1052);
             this.flink1_txt.Name = "flink1_txt";
@@ -973,7 +973,7 @@ namespace WebBrowser
             this.flink1_txt.TabIndex = 65;
             this.label31.Location = new System.Drawing.Point(10, 1080);
             this.label31.Name = "label31";
-            this.label31.Size = new System.Drawing.Size(135, 15);
+            this.label31.Size = new System.Drawing.Size(135, 17);
             this.label31.Text = "メールの件名";
             this.flink2_txt.Location = new System.Drawing.Point(150, 1077);
             this.flink2_txt.Name = "flink2_txt";
@@ -981,7 +981,7 @@ namespace WebBrowser
             this.flink2_txt.TabIndex = 67;
             this.label32.Location = new System.Drawing.Point(10, 1105);
             this.label32.Name = "label32";
-            this.label32.Size = new System.Drawing.Size(135, 15);
+            this.label32.Size = new System.Drawing.Size(135, 17);
             this.label32.Text = "メールの本文";
             this.flink3_txt.Location = new System.Drawing.Point(150, 1102);
             this.flink3_txt.Name = "flink3_txt";
@@ -991,7 +991,7 @@ namespace WebBrowser
             this.flink3_txt.TabIndex = 69;
             this.label33.Location = new System.Drawing.Point(10, 1161);
             this.label33.Name = "label33";
-            this.label33.Size = new System.Drawing.Size(135, 15);
+            this.label33.Size = new System.Drawing.Size(135, 17);
             this.label33.Text = "アクセス解析";
             this.access_txt.Location = new System.Drawing.Point(150, 1158);
             this.access_txt.Name = "access_txt";
@@ -1001,7 +1001,7 @@ namespace WebBrowser
             this.access_txt.TabIndex = 71;
             this.label34.Location = new System.Drawing.Point(10, 1217);
             this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(135, 15);
+            this.label34.Size = new System.Drawing.Size(135, 17);
             this.label34.Text = "アナリティクス1";
             this.google_analytics1_txt.Location = new System.Drawing.Point(150, 1214);
             this.google_analytics1_txt.Name = "google_analytics1_txt";
@@ -1011,7 +1011,7 @@ namespace WebBrowser
             this.google_analytics1_txt.TabIndex = 73;
             this.label35.Location = new System.Drawing.Point(10, 1273);
             this.label35.Name = "label35";
-            this.label35.Size = new System.Drawing.Size(135, 15);
+            this.label35.Size = new System.Drawing.Size(135, 17);
             this.label35.Text = "アナリティクス2";
             this.google_analytics2_txt.Location = new System.Drawing.Point(150, 1270);
             this.google_analytics2_txt.Name = "google_analytics2_txt";
@@ -1021,7 +1021,7 @@ namespace WebBrowser
             this.google_analytics2_txt.TabIndex = 75;
             this.label36.Location = new System.Drawing.Point(10, 1329);
             this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(135, 15);
+            this.label36.Size = new System.Drawing.Size(135, 17);
             this.label36.Text = "ホームのURL";
             this.home_url_txt.Location = new System.Drawing.Point(150, 1326);
             this.home_url_txt.Name = "home_url_txt";
@@ -1029,11 +1029,11 @@ namespace WebBrowser
             this.home_url_txt.TabIndex = 77;
             this.label37.Location = new System.Drawing.Point(10, 1360);
             this.label37.Name = "label37";
-            this.label37.Size = new System.Drawing.Size(300, 15);
+            this.label37.Size = new System.Drawing.Size(300, 17);
             this.label37.Text = "■楽天、アマゾン";
             this.label38.Location = new System.Drawing.Point(10, 1382);
             this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(135, 15);
+            this.label38.Size = new System.Drawing.Size(135, 17);
             this.label38.Text = "楽天デベロッパーID";
             this.rakuten_devID_txt.Location = new System.Drawing.Point(150, 1379);
             this.rakuten_devID_txt.Name = "rakuten_devID_txt";
@@ -1041,7 +1041,7 @@ namespace WebBrowser
             this.rakuten_devID_txt.TabIndex = 80;
             this.label39.Location = new System.Drawing.Point(10, 1407);
             this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(135, 15);
+            this.label39.Size = new System.Drawing.Size(135, 17);
             this.label39.Text = "楽天アフィリエイトID";
             this.rakuten_affiID_txt.Location = new System.Drawing.Point(150, 1404);
             this.rakuten_affiID_txt.Name = "rakuten_affiID_txt";
@@ -1064,7 +1064,7 @@ namespace WebBrowser
             this.radioButton4.Text = "ランキング";
             this.label40.Location = new System.Drawing.Point(10, 1456);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(135, 15);
+            this.label40.Size = new System.Drawing.Size(135, 17);
             this.label40.Text = "楽天キーワード";
             this.rakuten_keyword_txt.Location = new System.Drawing.Point(150, 1453);
             this.rakuten_keyword_txt.Name = "rakuten_keyword_txt";
@@ -1072,7 +1072,7 @@ namespace WebBrowser
             this.rakuten_keyword_txt.TabIndex = 87;
             this.label41.Location = new System.Drawing.Point(10, 1481);
             this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(135, 15);
+            this.label41.Size = new System.Drawing.Size(135, 17);
             this.label41.Text = "楽天文字コード";
             this.rakuten_textEncode_cmb.Items.AddRange(new object[] {
             "Shift_JIS",
@@ -1085,7 +1085,7 @@ namespace WebBrowser
             this.rakuten_textEncode_cmb.TabIndex = 89;
             this.label42.Location = new System.Drawing.Point(10, 1507);
             this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(135, 15);
+            this.label42.Size = new System.Drawing.Size(135, 17);
             this.label42.Text = "アクセスキーID";
             this.amazon_acsID_txt.Location = new System.Drawing.Point(150, 1504);
             this.amazon_acsID_txt.Name = "amazon_acsID_txt";
@@ -1093,7 +1093,7 @@ namespace WebBrowser
             this.amazon_acsID_txt.TabIndex = 91;
             this.label43.Location = new System.Drawing.Point(10, 1532);
             this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(135, 15);
+            this.label43.Size = new System.Drawing.Size(135, 17);
             this.label43.Text = "アソシエイトタグ";
             this.amazon_asoID_txt.Location = new System.Drawing.Point(150, 1529);
             this.amazon_asoID_txt.Name = "amazon_asoID_txt";
@@ -1101,7 +1101,7 @@ namespace WebBrowser
             this.amazon_asoID_txt.TabIndex = 93;
             this.label44.Location = new System.Drawing.Point(10, 1557);
             this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(135, 15);
+            this.label44.Size = new System.Drawing.Size(135, 17);
             this.label44.Text = "シークレットキー";
             this.amazon_sakey_txt.Location = new System.Drawing.Point(150, 1554);
             this.amazon_sakey_txt.Name = "amazon_sakey_txt";
@@ -1109,7 +1109,7 @@ namespace WebBrowser
             this.amazon_sakey_txt.TabIndex = 95;
             this.label45.Location = new System.Drawing.Point(10, 1582);
             this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(135, 15);
+            this.label45.Size = new System.Drawing.Size(135, 17);
             this.label45.Text = "アマゾンキーワード";
             this.amazon_keyword_txt.Location = new System.Drawing.Point(150, 1579);
             this.amazon_keyword_txt.Name = "amazon_keyword_txt";
@@ -1117,7 +1117,7 @@ namespace WebBrowser
             this.amazon_keyword_txt.TabIndex = 97;
             this.label46.Location = new System.Drawing.Point(10, 1607);
             this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(135, 15);
+            this.label46.Size = new System.Drawing.Size(135, 17);
             this.label46.Text = "アマゾン文字コード";
             this.amazon_textEncode_cmb.Items.AddRange(new object[] {
             "Shift_JIS",
@@ -1130,23 +1130,23 @@ namespace WebBrowser
             this.amazon_textEncode_cmb.TabIndex = 99;
             this.label47.Location = new System.Drawing.Point(10, 1639);
             this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(300, 15);
+            this.label47.Size = new System.Drawing.Size(300, 17);
             this.label47.Text = "■.htaccess、Googleｳｪﾌﾞﾏｽﾀｰ";
             this.button63.Location = new System.Drawing.Point(150, 1658);
             this.button63.Name = "button63";
-            this.button63.Size = new System.Drawing.Size(75, 23);
+            this.button63.Size = new System.Drawing.Size(75, 25);
             this.button63.TabIndex = 101;
             this.button63.Text = "引用";
             this.button63.Click += new System.EventHandler(this.button63_Click);
             this.button64.Location = new System.Drawing.Point(230, 1658);
             this.button64.Name = "button64";
-            this.button64.Size = new System.Drawing.Size(75, 23);
+            this.button64.Size = new System.Drawing.Size(75, 25);
             this.button64.TabIndex = 102;
             this.button64.Text = "リセット";
             this.button64.Click += new System.EventHandler(this.button64_Click);
             this.label48.Location = new System.Drawing.Point(10, 1690);
             this.label48.Name = "label48";
-            this.label48.Size = new System.Drawing.Size(135, 15);
+            this.label48.Size = new System.Drawing.Size(135, 17);
             this.label48.Text = ".htaccess";
             this.htaccess_txt.Location = new System.Drawing.Point(150, 1687);
             this.htaccess_txt.Name = "htaccess_txt";
@@ -1156,19 +1156,19 @@ namespace WebBrowser
             this.htaccess_txt.TabIndex = 104;
             this.button62.Location = new System.Drawing.Point(150, 1753);
             this.button62.Name = "button62";
-            this.button62.Size = new System.Drawing.Size(75, 23);
+            this.button62.Size = new System.Drawing.Size(75, 25);
             this.button62.TabIndex = 105;
             this.button62.Text = "引用";
             this.button62.Click += new System.EventHandler(this.button62_Click);
             this.button61.Location = new System.Drawing.Point(230, 1753);
             this.button61.Name = "button61";
-            this.button61.Size = new System.Drawing.Size(75, 23);
+            this.button61.Size = new System.Drawing.Size(75, 25);
             this.button61.TabIndex = 106;
             this.button61.Text = "リセット";
             this.button61.Click += new System.EventHandler(this.button61_Click);
             this.label49.Location = new System.Drawing.Point(10, 1785);
             this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(135, 15);
+            this.label49.Size = new System.Drawing.Size(135, 17);
             this.label49.Text = "サイトマップ";
             this.google_sitemap_txt.Location = new System.Drawing.Point(150, 1782);
             this.google_sitemap_txt.Name = "google_sitemap_txt";
@@ -1178,7 +1178,7 @@ namespace WebBrowser
             this.google_sitemap_txt.TabIndex = 108;
             this.label50.Location = new System.Drawing.Point(10, 1851);
             this.label50.Name = "label50";
-            this.label50.Size = new System.Drawing.Size(135, 15);
+            this.label50.Size = new System.Drawing.Size(135, 17);
             this.label50.Text = "ベリフィケーション";
             this.google_htmlfile_txt.Location = new System.Drawing.Point(150, 1848);
             this.google_htmlfile_txt.Name = "google_htmlfile_txt";
@@ -1186,11 +1186,11 @@ namespace WebBrowser
             this.google_htmlfile_txt.TabIndex = 110;
             this.label51.Location = new System.Drawing.Point(10, 1882);
             this.label51.Name = "label51";
-            this.label51.Size = new System.Drawing.Size(300, 15);
+            this.label51.Size = new System.Drawing.Size(300, 17);
             this.label51.Text = "■ファイル名、フォルダ名";
             this.label52.Location = new System.Drawing.Point(10, 1904);
             this.label52.Name = "label52";
-            this.label52.Size = new System.Drawing.Size(135, 15);
+            this.label52.Size = new System.Drawing.Size(135, 17);
             this.label52.Text = "サブページファイル名";
             this.subpageFileName_txt.Location = new System.Drawing.Point(150, 1901);
             this.subpageFileName_txt.Name = "subpageFileName_txt";
@@ -1198,7 +1198,7 @@ namespace WebBrowser
             this.subpageFileName_txt.TabIndex = 113;
             this.label53.Location = new System.Drawing.Point(10, 1929);
             this.label53.Name = "label53";
-            this.label53.Size = new System.Drawing.Size(135, 15);
+            this.label53.Size = new System.Drawing.Size(135, 17);
             this.label53.Text = "カテゴリファイル名";
             this.categoryFileName_txt.Location = new System.Drawing.Point(150, 1926);
             this.categoryFileName_txt.Name = "categoryFileName_txt";
@@ -1206,7 +1206,7 @@ namespace WebBrowser
             this.categoryFileName_txt.TabIndex = 115;
             this.label54.Location = new System.Drawing.Point(10, 1954);
             this.label54.Name = "label54";
-            this.label54.Size = new System.Drawing.Size(135, 15);
+            this.label54.Size = new System.Drawing.Size(135, 17);
             this.label54.Text = "コンテンツファイル名";
             this.contentsFileName_txt.Location = new System.Drawing.Point(150, 1951);
             this.contentsFileName_txt.Name = "contentsFileName_txt";
@@ -1214,7 +1214,7 @@ namespace WebBrowser
             this.contentsFileName_txt.TabIndex = 117;
             this.label55.Location = new System.Drawing.Point(10, 1979);
             this.label55.Name = "label55";
-            this.label55.Size = new System.Drawing.Size(135, 15);
+            this.label55.Size = new System.Drawing.Size(135, 17);
             this.label55.Text = "サブページフォルダ";
             this.subpageDirName_txt.Location = new System.Drawing.Point(150, 1976);
             this.subpageDirName_txt.Name = "subpageDirName_txt";
@@ -1222,7 +1222,7 @@ namespace WebBrowser
             this.subpageDirName_txt.TabIndex = 119;
             this.label56.Location = new System.Drawing.Point(10, 2004);
             this.label56.Name = "label56";
-            this.label56.Size = new System.Drawing.Size(135, 15);
+            this.label56.Size = new System.Drawing.Size(135, 17);
             this.label56.Text = "カテゴリフォルダ";
             this.categoryDirName_txt.Location = new System.Drawing.Point(150, 2001);
             this.categoryDirName_txt.Name = "categoryDirName_txt";
@@ -1230,7 +1230,7 @@ namespace WebBrowser
             this.categoryDirName_txt.TabIndex = 121;
             this.label57.Location = new System.Drawing.Point(10, 2029);
             this.label57.Name = "label57";
-            this.label57.Size = new System.Drawing.Size(135, 15);
+            this.label57.Size = new System.Drawing.Size(135, 17);
             this.label57.Text = "コンテンツフォルダ";
             this.contentsDirName_txt.Location = new System.Drawing.Point(150, 2026);
             this.contentsDirName_txt.Name = "contentsDirName_txt";
@@ -1243,11 +1243,11 @@ namespace WebBrowser
             this.chk_createDir_flg.Text = "ディレクトリ階層";
             this.label58.Location = new System.Drawing.Point(10, 2084);
             this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(300, 15);
+            this.label58.Size = new System.Drawing.Size(300, 17);
             this.label58.Text = "■一括置換";
             this.label59.Location = new System.Drawing.Point(10, 2106);
             this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(135, 15);
+            this.label59.Size = new System.Drawing.Size(135, 17);
             this.label59.Text = "置換前";
             this.replace1_txt.Location = new System.Drawing.Point(150, 2103);
             this.replace1_txt.Name = "replace1_txt";
@@ -1255,7 +1255,7 @@ namespace WebBrowser
             this.replace1_txt.TabIndex = 127;
             this.label60.Location = new System.Drawing.Point(10, 2131);
             this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(135, 15);
+            this.label60.Size = new System.Drawing.Size(135, 17);
             this.label60.Text = "置換後";
             this.replace2_txt.Location = new System.Drawing.Point(150, 2128);
             this.replace2_txt.Name = "replace2_txt";
@@ -1263,17 +1263,17 @@ namespace WebBrowser
             this.replace2_txt.TabIndex = 129;
             this.button40.Location = new System.Drawing.Point(150, 2153);
             this.button40.Name = "button40";
-            this.button40.Size = new System.Drawing.Size(75, 23);
+            this.button40.Size = new System.Drawing.Size(75, 25);
             this.button40.TabIndex = 130;
             this.button40.Text = "一括置換";
             this.button40.Click += new System.EventHandler(this.button40_Click);
             this.label61.Location = new System.Drawing.Point(10, 2191);
             this.label61.Name = "label61";
-            this.label61.Size = new System.Drawing.Size(300, 15);
+            this.label61.Size = new System.Drawing.Size(300, 17);
             this.label61.Text = "■画像（<%imageN%>タグ）";
             this.label62.Location = new System.Drawing.Point(10, 2213);
             this.label62.Name = "label62";
-            this.label62.Size = new System.Drawing.Size(135, 15);
+            this.label62.Size = new System.Drawing.Size(135, 17);
             this.label62.Text = "画像1";
             this.image1_txt.Location = new System.Drawing.Point(150, 2210);
             this.image1_txt.Name = "image1_txt";
@@ -1286,19 +1286,19 @@ namespace WebBrowser
             this.samuImage1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button60.Location = new System.Drawing.Point(455, 2210);
             this.button60.Name = "button60";
-            this.button60.Size = new System.Drawing.Size(50, 23);
+            this.button60.Size = new System.Drawing.Size(50, 25);
             this.button60.TabIndex = 135;
             this.button60.Text = "参照";
             this.button60.Click += new System.EventHandler(this.button60_Click);
             this.button41.Location = new System.Drawing.Point(510, 2210);
             this.button41.Name = "button41";
-            this.button41.Size = new System.Drawing.Size(50, 23);
+            this.button41.Size = new System.Drawing.Size(50, 25);
             this.button41.TabIndex = 136;
             this.button41.Text = "削除";
             this.button41.Click += new System.EventHandler(this.button41_Click);
             this.label63.Location = new System.Drawing.Point(10, 2259);
             this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(135, 15);
+            this.label63.Size = new System.Drawing.Size(135, 17);
             this.label63.Text = "画像2";
             this.image2_txt.Location = new System.Drawing.Point(150, 2256);
             this.image2_txt.Name = "image2_txt";
@@ -1311,19 +1311,19 @@ namespace WebBrowser
             this.samuImage2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button43.Location = new System.Drawing.Point(455, 2256);
             this.button43.Name = "button43";
-            this.button43.Size = new System.Drawing.Size(50, 23);
+            this.button43.Size = new System.Drawing.Size(50, 25);
             this.button43.TabIndex = 140;
             this.button43.Text = "参照";
             this.button43.Click += new System.EventHandler(this.button43_Click);
             this.button42.Location = new System.Drawing.Point(510, 2256);
             this.button42.Name = "button42";
-            this.button42.Size = new System.Drawing.Size(50, 23);
+            this.button42.Size = new System.Drawing.Size(50, 25);
             this.button42.TabIndex = 141;
             this.button42.Text = "削除";
             this.button42.Click += new System.EventHandler(this.button42_Click);
             this.label64.Location = new System.Drawing.Point(10, 2305);
             this.label64.Name = "label64";
-            this.label64.Size = new System.Drawing.Size(135, 15);
+            this.label64.Size = new System.Drawing.Size(135, 17);
             this.label64.Text = "画像3";
             this.image3_txt.Location = new System.Drawing.Point(150, 2302);
             this.image3_txt.Name = "image3_txt";
@@ -1336,19 +1336,19 @@ namespace WebBrowser
             this.samuImage3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button45.Location = new System.Drawing.Point(455, 2302);
             this.button45.Name = "button45";
-            this.button45.Size = new System.Drawing.Size(50, 23);
+            this.button45.Size = new System.Drawing.Size(50, 25);
             this.button45.TabIndex = 145;
             this.button45.Text = "参照";
             this.button45.Click += new System.EventHandler(this.button45_Click);
             this.button44.Location = new System.Drawing.Point(510, 2302);
             this.button44.Name = "button44";
-            this.button44.Size = new System.Drawing.Size(50, 23);
+            this.button44.Size = new System.Drawing.Size(50, 25);
             this.button44.TabIndex = 146;
             this.button44.Text = "削除";
             this.button44.Click += new System.EventHandler(this.button44_Click);
             this.label65.Location = new System.Drawing.Point(10, 2351);
             this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(135, 15);
+            this.label65.Size = new System.Drawing.Size(135, 17);
             this.label65.Text = "画像4";
             this.image4_txt.Location = new System.Drawing.Point(150, 2348);
             this.image4_txt.Name = "image4_txt";
@@ -1361,19 +1361,19 @@ namespace WebBrowser
             this.samuImage4.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button47.Location = new System.Drawing.Point(455, 2348);
             this.button47.Name = "button47";
-            this.button47.Size = new System.Drawing.Size(50, 23);
+            this.button47.Size = new System.Drawing.Size(50, 25);
             this.button47.TabIndex = 150;
             this.button47.Text = "参照";
             this.button47.Click += new System.EventHandler(this.button47_Click);
             this.button46.Location = new System.Drawing.Point(510, 2348);
             this.button46.Name = "button46";
-            this.button46.Size = new System.Drawing.Size(50, 23);
+            this.button46.Size = new System.Drawing.Size(50, 25);
             this.button46.TabIndex = 151;
             this.button46.Text = "削除";
             this.button46.Click += new System.EventHandler(this.button46_Click);
             this.label66.Location = new System.Drawing.Point(10, 2397);
             this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(135, 15);
+            this.label66.Size = new System.Drawing.Size(135, 17);
             this.label66.Text = "画像5";
             this.image5_txt.Location = new System.Drawing.Point(150, 2394);
             this.image5_txt.Name = "image5_txt";
@@ -1386,19 +1386,19 @@ namespace WebBrowser
             this.samuImage5.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button49.Location = new System.Drawing.Point(455, 2394);
             this.button49.Name = "button49";
-            this.button49.Size = new System.Drawing.Size(50, 23);
+            this.button49.Size = new System.Drawing.Size(50, 25);
             this.button49.TabIndex = 155;
             this.button49.Text = "参照";
             this.button49.Click += new System.EventHandler(this.button49_Click);
             this.button48.Location = new System.Drawing.Point(510, 2394);
             this.button48.Name = "button48";
-            this.button48.Size = new System.Drawing.Size(50, 23);
+            this.button48.Size = new System.Drawing.Size(50, 25);
             this.button48.TabIndex = 156;
             this.button48.Text = "削除";
             this.button48.Click += new System.EventHandler(this.button48_Click);
             this.label67.Location = new System.Drawing.Point(10, 2443);
             this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(135, 15);
+            this.label67.Size = new System.Drawing.Size(135, 17);
             this.label67.Text = "画像6";
             this.image6_txt.Location = new System.Drawing.Point(150, 2440);
             this.image6_txt.Name = "image6_txt";
@@ -1411,19 +1411,19 @@ namespace WebBrowser
             this.samuImage6.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button51.Location = new System.Drawing.Point(455, 2440);
             this.button51.Name = "button51";
-            this.button51.Size = new System.Drawing.Size(50, 23);
+            this.button51.Size = new System.Drawing.Size(50, 25);
             this.button51.TabIndex = 160;
             this.button51.Text = "参照";
             this.button51.Click += new System.EventHandler(this.button51_Click);
             this.button50.Location = new System.Drawing.Point(510, 2440);
             this.button50.Name = "button50";
-            this.button50.Size = new System.Drawing.Size(50, 23);
+            this.button50.Size = new System.Drawing.Size(50, 25);
             this.button50.TabIndex = 161;
             this.button50.Text = "削除";
             this.button50.Click += new System.EventHandler(this.button50_Click);
             this.label68.Location = new System.Drawing.Point(10, 2489);
             this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(135, 15);
+            this.label68.Size = new System.Drawing.Size(135, 17);
             this.label68.Text = "画像7";
             this.image7_txt.Location = new System.Drawing.Point(150, 2486);
             this.image7_txt.Name = "image7_txt";
@@ -1436,19 +1436,19 @@ namespace WebBrowser
             this.samuImage7.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button53.Location = new System.Drawing.Point(455, 2486);
             this.button53.Name = "button53";
-            this.button53.Size = new System.Drawing.Size(50, 23);
+            this.button53.Size = new System.Drawing.Size(50, 25);
             this.button53.TabIndex = 165;
             this.button53.Text = "参照";
             this.button53.Click += new System.EventHandler(this.button53_Click);
             this.button52.Location = new System.Drawing.Point(510, 2486);
             this.button52.Name = "button52";
-            this.button52.Size = new System.Drawing.Size(50, 23);
+            this.button52.Size = new System.Drawing.Size(50, 25);
             this.button52.TabIndex = 166;
             this.button52.Text = "削除";
             this.button52.Click += new System.EventHandler(this.button52_Click);
             this.label69.Location = new System.Drawing.Point(10, 2535);
             this.label69.Name = "label69";
-            this.label69.Size = new System.Drawing.Size(135, 15);
+            this.label69.Size = new System.Drawing.Size(135, 17);
             this.label69.Text = "画像8";
             this.image8_txt.Location = new System.Drawing.Point(150, 2532);
             this.image8_txt.Name = "image8_txt";
@@ -1461,19 +1461,19 @@ namespace WebBrowser
             this.samuImage8.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button55.Location = new System.Drawing.Point(455, 2532);
             this.button55.Name = "button55";
-            this.button55.Size = new System.Drawing.Size(50, 23);
+            this.button55.Size = new System.Drawing.Size(50, 25);
             this.button55.TabIndex = 170;
             this.button55.Text = "参照";
             this.button55.Click += new System.EventHandler(this.button55_Click);
             this.button54.Location = new System.Drawing.Point(510, 2532);
             this.button54.Name = "button54";
-            this.button54.Size = new System.Drawing.Size(50, 23);
+            this.button54.Size = new System.Drawing.Size(50, 25);
             this.button54.TabIndex = 171;
             this.button54.Text = "削除";
             this.button54.Click += new System.EventHandler(this.button54_Click);
             this.label70.Location = new System.Drawing.Point(10, 2581);
             this.label70.Name = "label70";
-            this.label70.Size = new System.Drawing.Size(135, 15);
+            this.label70.Size = new System.Drawing.Size(135, 17);
             this.label70.Text = "画像9";
             this.image9_txt.Location = new System.Drawing.Point(150, 2578);
             this.image9_txt.Name = "image9_txt";
@@ -1486,19 +1486,19 @@ namespace WebBrowser
             this.samuImage9.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button57.Location = new System.Drawing.Point(455, 2578);
             this.button57.Name = "button57";
-            this.button57.Size = new System.Drawing.Size(50, 23);
+            this.button57.Size = new System.Drawing.Size(50, 25);
             this.button57.TabIndex = 175;
             this.button57.Text = "参照";
             this.button57.Click += new System.EventHandler(this.button57_Click);
             this.button56.Location = new System.Drawing.Point(510, 2578);
             this.button56.Name = "button56";
-            this.button56.Size = new System.Drawing.Size(50, 23);
+            this.button56.Size = new System.Drawing.Size(50, 25);
             this.button56.TabIndex = 176;
             this.button56.Text = "削除";
             this.button56.Click += new System.EventHandler(this.button56_Click);
             this.label71.Location = new System.Drawing.Point(10, 2627);
             this.label71.Name = "label71";
-            this.label71.Size = new System.Drawing.Size(135, 15);
+            this.label71.Size = new System.Drawing.Size(135, 17);
             this.label71.Text = "画像10";
             this.image10_txt.Location = new System.Drawing.Point(150, 2624);
             this.image10_txt.Name = "image10_txt";
@@ -1511,19 +1511,19 @@ namespace WebBrowser
             this.samuImage10.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.button59.Location = new System.Drawing.Point(455, 2624);
             this.button59.Name = "button59";
-            this.button59.Size = new System.Drawing.Size(50, 23);
+            this.button59.Size = new System.Drawing.Size(50, 25);
             this.button59.TabIndex = 180;
             this.button59.Text = "参照";
             this.button59.Click += new System.EventHandler(this.button59_Click);
             this.button58.Location = new System.Drawing.Point(510, 2624);
             this.button58.Name = "button58";
-            this.button58.Size = new System.Drawing.Size(50, 23);
+            this.button58.Size = new System.Drawing.Size(50, 25);
             this.button58.TabIndex = 181;
             this.button58.Text = "削除";
             this.button58.Click += new System.EventHandler(this.button58_Click);
             this.label72.Location = new System.Drawing.Point(10, 2673);
             this.label72.Name = "label72";
-            this.label72.Size = new System.Drawing.Size(135, 15);
+            this.label72.Size = new System.Drawing.Size(135, 17);
             this.label72.Text = "画像11";
             this.image11_txt.Location = new System.Drawing.Point(150, 2670);
             this.image11_txt.Name = "image11_txt";
@@ -1536,7 +1536,7 @@ namespace WebBrowser
             this.samuImage11.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label73.Location = new System.Drawing.Point(10, 2719);
             this.label73.Name = "label73";
-            this.label73.Size = new System.Drawing.Size(135, 15);
+            this.label73.Size = new System.Drawing.Size(135, 17);
             this.label73.Text = "画像12";
             this.image12_txt.Location = new System.Drawing.Point(150, 2716);
             this.image12_txt.Name = "image12_txt";
@@ -1549,7 +1549,7 @@ namespace WebBrowser
             this.samuImage12.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label74.Location = new System.Drawing.Point(10, 2765);
             this.label74.Name = "label74";
-            this.label74.Size = new System.Drawing.Size(135, 15);
+            this.label74.Size = new System.Drawing.Size(135, 17);
             this.label74.Text = "画像13";
             this.image13_txt.Location = new System.Drawing.Point(150, 2762);
             this.image13_txt.Name = "image13_txt";
@@ -1562,7 +1562,7 @@ namespace WebBrowser
             this.samuImage13.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label75.Location = new System.Drawing.Point(10, 2811);
             this.label75.Name = "label75";
-            this.label75.Size = new System.Drawing.Size(135, 15);
+            this.label75.Size = new System.Drawing.Size(135, 17);
             this.label75.Text = "画像14";
             this.image14_txt.Location = new System.Drawing.Point(150, 2808);
             this.image14_txt.Name = "image14_txt";
@@ -1575,7 +1575,7 @@ namespace WebBrowser
             this.samuImage14.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label76.Location = new System.Drawing.Point(10, 2857);
             this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(135, 15);
+            this.label76.Size = new System.Drawing.Size(135, 17);
             this.label76.Text = "画像15";
             this.image15_txt.Location = new System.Drawing.Point(150, 2854);
             this.image15_txt.Name = "image15_txt";
@@ -1588,7 +1588,7 @@ namespace WebBrowser
             this.samuImage15.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label77.Location = new System.Drawing.Point(10, 2903);
             this.label77.Name = "label77";
-            this.label77.Size = new System.Drawing.Size(135, 15);
+            this.label77.Size = new System.Drawing.Size(135, 17);
             this.label77.Text = "画像16";
             this.image16_txt.Location = new System.Drawing.Point(150, 2900);
             this.image16_txt.Name = "image16_txt";
@@ -1601,7 +1601,7 @@ namespace WebBrowser
             this.samuImage16.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label78.Location = new System.Drawing.Point(10, 2949);
             this.label78.Name = "label78";
-            this.label78.Size = new System.Drawing.Size(135, 15);
+            this.label78.Size = new System.Drawing.Size(135, 17);
             this.label78.Text = "画像17";
             this.image17_txt.Location = new System.Drawing.Point(150, 2946);
             this.image17_txt.Name = "image17_txt";
@@ -1614,7 +1614,7 @@ namespace WebBrowser
             this.samuImage17.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label79.Location = new System.Drawing.Point(10, 2995);
             this.label79.Name = "label79";
-            this.label79.Size = new System.Drawing.Size(135, 15);
+            this.label79.Size = new System.Drawing.Size(135, 17);
             this.label79.Text = "画像18";
             this.image18_txt.Location = new System.Drawing.Point(150, 2992);
             this.image18_txt.Name = "image18_txt";
@@ -1627,7 +1627,7 @@ namespace WebBrowser
             this.samuImage18.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label80.Location = new System.Drawing.Point(10, 3041);
             this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(135, 15);
+            this.label80.Size = new System.Drawing.Size(135, 17);
             this.label80.Text = "画像19";
             this.image19_txt.Location = new System.Drawing.Point(150, 3038);
             this.image19_txt.Name = "image19_txt";
@@ -1640,7 +1640,7 @@ namespace WebBrowser
             this.samuImage19.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label81.Location = new System.Drawing.Point(10, 3087);
             this.label81.Name = "label81";
-            this.label81.Size = new System.Drawing.Size(135, 15);
+            this.label81.Size = new System.Drawing.Size(135, 17);
             this.label81.Text = "画像20";
             this.image20_txt.Location = new System.Drawing.Point(150, 3084);
             this.image20_txt.Name = "image20_txt";
@@ -1653,7 +1653,7 @@ namespace WebBrowser
             this.samuImage20.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label82.Location = new System.Drawing.Point(10, 3133);
             this.label82.Name = "label82";
-            this.label82.Size = new System.Drawing.Size(135, 15);
+            this.label82.Size = new System.Drawing.Size(135, 17);
             this.label82.Text = "画像21";
             this.image21_txt.Location = new System.Drawing.Point(150, 3130);
             this.image21_txt.Name = "image21_txt";
@@ -1666,7 +1666,7 @@ namespace WebBrowser
             this.samuImage21.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label83.Location = new System.Drawing.Point(10, 3179);
             this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(135, 15);
+            this.label83.Size = new System.Drawing.Size(135, 17);
             this.label83.Text = "画像22";
             this.image22_txt.Location = new System.Drawing.Point(150, 3176);
             this.image22_txt.Name = "image22_txt";
@@ -1679,7 +1679,7 @@ namespace WebBrowser
             this.samuImage22.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label84.Location = new System.Drawing.Point(10, 3225);
             this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(135, 15);
+            this.label84.Size = new System.Drawing.Size(135, 17);
             this.label84.Text = "画像23";
             this.image23_txt.Location = new System.Drawing.Point(150, 3222);
             this.image23_txt.Name = "image23_txt";
@@ -1692,7 +1692,7 @@ namespace WebBrowser
             this.samuImage23.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label85.Location = new System.Drawing.Point(10, 3271);
             this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(135, 15);
+            this.label85.Size = new System.Drawing.Size(135, 17);
             this.label85.Text = "画像24";
             this.image24_txt.Location = new System.Drawing.Point(150, 3268);
             this.image24_txt.Name = "image24_txt";
@@ -1705,7 +1705,7 @@ namespace WebBrowser
             this.samuImage24.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label86.Location = new System.Drawing.Point(10, 3317);
             this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(135, 15);
+            this.label86.Size = new System.Drawing.Size(135, 17);
             this.label86.Text = "画像25";
             this.image25_txt.Location = new System.Drawing.Point(150, 3314);
             this.image25_txt.Name = "image25_txt";
@@ -1718,7 +1718,7 @@ namespace WebBrowser
             this.samuImage25.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label87.Location = new System.Drawing.Point(10, 3363);
             this.label87.Name = "label87";
-            this.label87.Size = new System.Drawing.Size(135, 15);
+            this.label87.Size = new System.Drawing.Size(135, 17);
             this.label87.Text = "画像26";
             this.image26_txt.Location = new System.Drawing.Point(150, 3360);
             this.image26_txt.Name = "image26_txt";
@@ -1731,7 +1731,7 @@ namespace WebBrowser
             this.samuImage26.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label88.Location = new System.Drawing.Point(10, 3409);
             this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(135, 15);
+            this.label88.Size = new System.Drawing.Size(135, 17);
             this.label88.Text = "画像27";
             this.image27_txt.Location = new System.Drawing.Point(150, 3406);
             this.image27_txt.Name = "image27_txt";
@@ -1744,7 +1744,7 @@ namespace WebBrowser
             this.samuImage27.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label89.Location = new System.Drawing.Point(10, 3455);
             this.label89.Name = "label89";
-            this.label89.Size = new System.Drawing.Size(135, 15);
+            this.label89.Size = new System.Drawing.Size(135, 17);
             this.label89.Text = "画像28";
             this.image28_txt.Location = new System.Drawing.Point(150, 3452);
             this.image28_txt.Name = "image28_txt";
@@ -1757,7 +1757,7 @@ namespace WebBrowser
             this.samuImage28.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label90.Location = new System.Drawing.Point(10, 3501);
             this.label90.Name = "label90";
-            this.label90.Size = new System.Drawing.Size(135, 15);
+            this.label90.Size = new System.Drawing.Size(135, 17);
             this.label90.Text = "画像29";
             this.image29_txt.Location = new System.Drawing.Point(150, 3498);
             this.image29_txt.Name = "image29_txt";
@@ -1770,7 +1770,7 @@ namespace WebBrowser
             this.samuImage29.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label91.Location = new System.Drawing.Point(10, 3547);
             this.label91.Name = "label91";
-            this.label91.Size = new System.Drawing.Size(135, 15);
+            this.label91.Size = new System.Drawing.Size(135, 17);
             this.label91.Text = "画像30";
             this.image30_txt.Location = new System.Drawing.Point(150, 3544);
             this.image30_txt.Name = "image30_txt";
@@ -1783,7 +1783,7 @@ namespace WebBrowser
             this.samuImage30.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label92.Location = new System.Drawing.Point(10, 3593);
             this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(135, 15);
+            this.label92.Size = new System.Drawing.Size(135, 17);
             this.label92.Text = "画像31";
             this.image31_txt.Location = new System.Drawing.Point(150, 3590);
             this.image31_txt.Name = "image31_txt";
@@ -1796,7 +1796,7 @@ namespace WebBrowser
             this.samuImage31.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label93.Location = new System.Drawing.Point(10, 3639);
             this.label93.Name = "label93";
-            this.label93.Size = new System.Drawing.Size(135, 15);
+            this.label93.Size = new System.Drawing.Size(135, 17);
             this.label93.Text = "画像32";
             this.image32_txt.Location = new System.Drawing.Point(150, 3636);
             this.image32_txt.Name = "image32_txt";
@@ -1809,7 +1809,7 @@ namespace WebBrowser
             this.samuImage32.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label94.Location = new System.Drawing.Point(10, 3685);
             this.label94.Name = "label94";
-            this.label94.Size = new System.Drawing.Size(135, 15);
+            this.label94.Size = new System.Drawing.Size(135, 17);
             this.label94.Text = "画像33";
             this.image33_txt.Location = new System.Drawing.Point(150, 3682);
             this.image33_txt.Name = "image33_txt";
@@ -1822,7 +1822,7 @@ namespace WebBrowser
             this.samuImage33.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label95.Location = new System.Drawing.Point(10, 3731);
             this.label95.Name = "label95";
-            this.label95.Size = new System.Drawing.Size(135, 15);
+            this.label95.Size = new System.Drawing.Size(135, 17);
             this.label95.Text = "画像34";
             this.image34_txt.Location = new System.Drawing.Point(150, 3728);
             this.image34_txt.Name = "image34_txt";
@@ -1835,7 +1835,7 @@ namespace WebBrowser
             this.samuImage34.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label96.Location = new System.Drawing.Point(10, 3777);
             this.label96.Name = "label96";
-            this.label96.Size = new System.Drawing.Size(135, 15);
+            this.label96.Size = new System.Drawing.Size(135, 17);
             this.label96.Text = "画像35";
             this.image35_txt.Location = new System.Drawing.Point(150, 3774);
             this.image35_txt.Name = "image35_txt";
@@ -1848,7 +1848,7 @@ namespace WebBrowser
             this.samuImage35.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label97.Location = new System.Drawing.Point(10, 3823);
             this.label97.Name = "label97";
-            this.label97.Size = new System.Drawing.Size(135, 15);
+            this.label97.Size = new System.Drawing.Size(135, 17);
             this.label97.Text = "画像36";
             this.image36_txt.Location = new System.Drawing.Point(150, 3820);
             this.image36_txt.Name = "image36_txt";
@@ -1861,7 +1861,7 @@ namespace WebBrowser
             this.samuImage36.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label98.Location = new System.Drawing.Point(10, 3869);
             this.label98.Name = "label98";
-            this.label98.Size = new System.Drawing.Size(135, 15);
+            this.label98.Size = new System.Drawing.Size(135, 17);
             this.label98.Text = "画像37";
             this.image37_txt.Location = new System.Drawing.Point(150, 3866);
             this.image37_txt.Name = "image37_txt";
@@ -1874,7 +1874,7 @@ namespace WebBrowser
             this.samuImage37.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label99.Location = new System.Drawing.Point(10, 3915);
             this.label99.Name = "label99";
-            this.label99.Size = new System.Drawing.Size(135, 15);
+            this.label99.Size = new System.Drawing.Size(135, 17);
             this.label99.Text = "画像38";
             this.image38_txt.Location = new System.Drawing.Point(150, 3912);
             this.image38_txt.Name = "image38_txt";
@@ -1887,7 +1887,7 @@ namespace WebBrowser
             this.samuImage38.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label100.Location = new System.Drawing.Point(10, 3961);
             this.label100.Name = "label100";
-            this.label100.Size = new System.Drawing.Size(135, 15);
+            this.label100.Size = new System.Drawing.Size(135, 17);
             this.label100.Text = "画像39";
             this.image39_txt.Location = new System.Drawing.Point(150, 3958);
             this.image39_txt.Name = "image39_txt";
@@ -1900,7 +1900,7 @@ namespace WebBrowser
             this.samuImage39.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label101.Location = new System.Drawing.Point(10, 4007);
             this.label101.Name = "label101";
-            this.label101.Size = new System.Drawing.Size(135, 15);
+            this.label101.Size = new System.Drawing.Size(135, 17);
             this.label101.Text = "画像40";
             this.image40_txt.Location = new System.Drawing.Point(150, 4004);
             this.image40_txt.Name = "image40_txt";
@@ -1913,7 +1913,7 @@ namespace WebBrowser
             this.samuImage40.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label102.Location = new System.Drawing.Point(10, 4053);
             this.label102.Name = "label102";
-            this.label102.Size = new System.Drawing.Size(135, 15);
+            this.label102.Size = new System.Drawing.Size(135, 17);
             this.label102.Text = "画像41";
             this.image41_txt.Location = new System.Drawing.Point(150, 4050);
             this.image41_txt.Name = "image41_txt";
@@ -1926,7 +1926,7 @@ namespace WebBrowser
             this.samuImage41.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label103.Location = new System.Drawing.Point(10, 4099);
             this.label103.Name = "label103";
-            this.label103.Size = new System.Drawing.Size(135, 15);
+            this.label103.Size = new System.Drawing.Size(135, 17);
             this.label103.Text = "画像42";
             this.image42_txt.Location = new System.Drawing.Point(150, 4096);
             this.image42_txt.Name = "image42_txt";
@@ -1939,7 +1939,7 @@ namespace WebBrowser
             this.samuImage42.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label104.Location = new System.Drawing.Point(10, 4145);
             this.label104.Name = "label104";
-            this.label104.Size = new System.Drawing.Size(135, 15);
+            this.label104.Size = new System.Drawing.Size(135, 17);
             this.label104.Text = "画像43";
             this.image43_txt.Location = new System.Drawing.Point(150, 4142);
             this.image43_txt.Name = "image43_txt";
@@ -1952,7 +1952,7 @@ namespace WebBrowser
             this.samuImage43.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label105.Location = new System.Drawing.Point(10, 4191);
             this.label105.Name = "label105";
-            this.label105.Size = new System.Drawing.Size(135, 15);
+            this.label105.Size = new System.Drawing.Size(135, 17);
             this.label105.Text = "画像44";
             this.image44_txt.Location = new System.Drawing.Point(150, 4188);
             this.image44_txt.Name = "image44_txt";
@@ -1965,7 +1965,7 @@ namespace WebBrowser
             this.samuImage44.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label106.Location = new System.Drawing.Point(10, 4237);
             this.label106.Name = "label106";
-            this.label106.Size = new System.Drawing.Size(135, 15);
+            this.label106.Size = new System.Drawing.Size(135, 17);
             this.label106.Text = "画像45";
             this.image45_txt.Location = new System.Drawing.Point(150, 4234);
             this.image45_txt.Name = "image45_txt";
@@ -1978,7 +1978,7 @@ namespace WebBrowser
             this.samuImage45.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label107.Location = new System.Drawing.Point(10, 4283);
             this.label107.Name = "label107";
-            this.label107.Size = new System.Drawing.Size(135, 15);
+            this.label107.Size = new System.Drawing.Size(135, 17);
             this.label107.Text = "画像46";
             this.image46_txt.Location = new System.Drawing.Point(150, 4280);
             this.image46_txt.Name = "image46_txt";
@@ -1991,7 +1991,7 @@ namespace WebBrowser
             this.samuImage46.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label108.Location = new System.Drawing.Point(10, 4329);
             this.label108.Name = "label108";
-            this.label108.Size = new System.Drawing.Size(135, 15);
+            this.label108.Size = new System.Drawing.Size(135, 17);
             this.label108.Text = "画像47";
             this.image47_txt.Location = new System.Drawing.Point(150, 4326);
             this.image47_txt.Name = "image47_txt";
@@ -2004,7 +2004,7 @@ namespace WebBrowser
             this.samuImage47.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label109.Location = new System.Drawing.Point(10, 4375);
             this.label109.Name = "label109";
-            this.label109.Size = new System.Drawing.Size(135, 15);
+            this.label109.Size = new System.Drawing.Size(135, 17);
             this.label109.Text = "画像48";
             this.image48_txt.Location = new System.Drawing.Point(150, 4372);
             this.image48_txt.Name = "image48_txt";
@@ -2017,7 +2017,7 @@ namespace WebBrowser
             this.samuImage48.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label110.Location = new System.Drawing.Point(10, 4421);
             this.label110.Name = "label110";
-            this.label110.Size = new System.Drawing.Size(135, 15);
+            this.label110.Size = new System.Drawing.Size(135, 17);
             this.label110.Text = "画像49";
             this.image49_txt.Location = new System.Drawing.Point(150, 4418);
             this.image49_txt.Name = "image49_txt";
@@ -2030,7 +2030,7 @@ namespace WebBrowser
             this.samuImage49.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label111.Location = new System.Drawing.Point(10, 4467);
             this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(135, 15);
+            this.label111.Size = new System.Drawing.Size(135, 17);
             this.label111.Text = "画像50";
             this.image50_txt.Location = new System.Drawing.Point(150, 4464);
             this.image50_txt.Name = "image50_txt";
@@ -2043,7 +2043,7 @@ namespace WebBrowser
             this.samuImage50.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label112.Location = new System.Drawing.Point(10, 4513);
             this.label112.Name = "label112";
-            this.label112.Size = new System.Drawing.Size(135, 15);
+            this.label112.Size = new System.Drawing.Size(135, 17);
             this.label112.Text = "画像51";
             this.image51_txt.Location = new System.Drawing.Point(150, 4510);
             this.image51_txt.Name = "image51_txt";
@@ -2056,7 +2056,7 @@ namespace WebBrowser
             this.samuImage51.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label113.Location = new System.Drawing.Point(10, 4559);
             this.label113.Name = "label113";
-            this.label113.Size = new System.Drawing.Size(135, 15);
+            this.label113.Size = new System.Drawing.Size(135, 17);
             this.label113.Text = "画像52";
             this.image52_txt.Location = new System.Drawing.Point(150, 4556);
             this.image52_txt.Name = "image52_txt";
@@ -2069,7 +2069,7 @@ namespace WebBrowser
             this.samuImage52.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label114.Location = new System.Drawing.Point(10, 4605);
             this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(135, 15);
+            this.label114.Size = new System.Drawing.Size(135, 17);
             this.label114.Text = "画像53";
             this.image53_txt.Location = new System.Drawing.Point(150, 4602);
             this.image53_txt.Name = "image53_txt";
@@ -2082,7 +2082,7 @@ namespace WebBrowser
             this.samuImage53.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label115.Location = new System.Drawing.Point(10, 4651);
             this.label115.Name = "label115";
-            this.label115.Size = new System.Drawing.Size(135, 15);
+            this.label115.Size = new System.Drawing.Size(135, 17);
             this.label115.Text = "画像54";
             this.image54_txt.Location = new System.Drawing.Point(150, 4648);
             this.image54_txt.Name = "image54_txt";
@@ -2095,7 +2095,7 @@ namespace WebBrowser
             this.samuImage54.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label116.Location = new System.Drawing.Point(10, 4697);
             this.label116.Name = "label116";
-            this.label116.Size = new System.Drawing.Size(135, 15);
+            this.label116.Size = new System.Drawing.Size(135, 17);
             this.label116.Text = "画像55";
             this.image55_txt.Location = new System.Drawing.Point(150, 4694);
             this.image55_txt.Name = "image55_txt";
@@ -2108,7 +2108,7 @@ namespace WebBrowser
             this.samuImage55.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label117.Location = new System.Drawing.Point(10, 4743);
             this.label117.Name = "label117";
-            this.label117.Size = new System.Drawing.Size(135, 15);
+            this.label117.Size = new System.Drawing.Size(135, 17);
             this.label117.Text = "画像56";
             this.image56_txt.Location = new System.Drawing.Point(150, 4740);
             this.image56_txt.Name = "image56_txt";
@@ -2121,7 +2121,7 @@ namespace WebBrowser
             this.samuImage56.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label118.Location = new System.Drawing.Point(10, 4789);
             this.label118.Name = "label118";
-            this.label118.Size = new System.Drawing.Size(135, 15);
+            this.label118.Size = new System.Drawing.Size(135, 17);
             this.label118.Text = "画像57";
             this.image57_txt.Location = new System.Drawing.Point(150, 4786);
             this.image57_txt.Name = "image57_txt";
@@ -2134,7 +2134,7 @@ namespace WebBrowser
             this.samuImage57.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label119.Location = new System.Drawing.Point(10, 4835);
             this.label119.Name = "label119";
-            this.label119.Size = new System.Drawing.Size(135, 15);
+            this.label119.Size = new System.Drawing.Size(135, 17);
             this.label119.Text = "画像58";
             this.image58_txt.Location = new System.Drawing.Point(150, 4832);
             this.image58_txt.Name = "image58_txt";
@@ -2147,7 +2147,7 @@ namespace WebBrowser
             this.samuImage58.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label120.Location = new System.Drawing.Point(10, 4881);
             this.label120.Name = "label120";
-            this.label120.Size = new System.Drawing.Size(135, 15);
+            this.label120.Size = new System.Drawing.Size(135, 17);
             this.label120.Text = "画像59";
             this.image59_txt.Location = new System.Drawing.Point(150, 4878);
             this.image59_txt.Name = "image59_txt";
@@ -2160,7 +2160,7 @@ namespace WebBrowser
             this.samuImage59.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label121.Location = new System.Drawing.Point(10, 4927);
             this.label121.Name = "label121";
-            this.label121.Size = new System.Drawing.Size(135, 15);
+            this.label121.Size = new System.Drawing.Size(135, 17);
             this.label121.Text = "画像60";
             this.image60_txt.Location = new System.Drawing.Point(150, 4924);
             this.image60_txt.Name = "image60_txt";
@@ -2173,7 +2173,7 @@ namespace WebBrowser
             this.samuImage60.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label122.Location = new System.Drawing.Point(10, 4973);
             this.label122.Name = "label122";
-            this.label122.Size = new System.Drawing.Size(135, 15);
+            this.label122.Size = new System.Drawing.Size(135, 17);
             this.label122.Text = "画像61";
             this.image61_txt.Location = new System.Drawing.Point(150, 4970);
             this.image61_txt.Name = "image61_txt";
@@ -2186,7 +2186,7 @@ namespace WebBrowser
             this.samuImage61.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label123.Location = new System.Drawing.Point(10, 5019);
             this.label123.Name = "label123";
-            this.label123.Size = new System.Drawing.Size(135, 15);
+            this.label123.Size = new System.Drawing.Size(135, 17);
             this.label123.Text = "画像62";
             this.image62_txt.Location = new System.Drawing.Point(150, 5016);
             this.image62_txt.Name = "image62_txt";
@@ -2199,7 +2199,7 @@ namespace WebBrowser
             this.samuImage62.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label124.Location = new System.Drawing.Point(10, 5065);
             this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(135, 15);
+            this.label124.Size = new System.Drawing.Size(135, 17);
             this.label124.Text = "画像63";
             this.image63_txt.Location = new System.Drawing.Point(150, 5062);
             this.image63_txt.Name = "image63_txt";
@@ -2212,7 +2212,7 @@ namespace WebBrowser
             this.samuImage63.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label125.Location = new System.Drawing.Point(10, 5111);
             this.label125.Name = "label125";
-            this.label125.Size = new System.Drawing.Size(135, 15);
+            this.label125.Size = new System.Drawing.Size(135, 17);
             this.label125.Text = "画像64";
             this.image64_txt.Location = new System.Drawing.Point(150, 5108);
             this.image64_txt.Name = "image64_txt";
@@ -2225,7 +2225,7 @@ namespace WebBrowser
             this.samuImage64.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label126.Location = new System.Drawing.Point(10, 5157);
             this.label126.Name = "label126";
-            this.label126.Size = new System.Drawing.Size(135, 15);
+            this.label126.Size = new System.Drawing.Size(135, 17);
             this.label126.Text = "画像65";
             this.image65_txt.Location = new System.Drawing.Point(150, 5154);
             this.image65_txt.Name = "image65_txt";
@@ -2238,7 +2238,7 @@ namespace WebBrowser
             this.samuImage65.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label127.Location = new System.Drawing.Point(10, 5203);
             this.label127.Name = "label127";
-            this.label127.Size = new System.Drawing.Size(135, 15);
+            this.label127.Size = new System.Drawing.Size(135, 17);
             this.label127.Text = "画像66";
             this.image66_txt.Location = new System.Drawing.Point(150, 5200);
             this.image66_txt.Name = "image66_txt";
@@ -2251,7 +2251,7 @@ namespace WebBrowser
             this.samuImage66.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label128.Location = new System.Drawing.Point(10, 5249);
             this.label128.Name = "label128";
-            this.label128.Size = new System.Drawing.Size(135, 15);
+            this.label128.Size = new System.Drawing.Size(135, 17);
             this.label128.Text = "画像67";
             this.image67_txt.Location = new System.Drawing.Point(150, 5246);
             this.image67_txt.Name = "image67_txt";
@@ -2264,7 +2264,7 @@ namespace WebBrowser
             this.samuImage67.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label129.Location = new System.Drawing.Point(10, 5295);
             this.label129.Name = "label129";
-            this.label129.Size = new System.Drawing.Size(135, 15);
+            this.label129.Size = new System.Drawing.Size(135, 17);
             this.label129.Text = "画像68";
             this.image68_txt.Location = new System.Drawing.Point(150, 5292);
             this.image68_txt.Name = "image68_txt";
@@ -2277,7 +2277,7 @@ namespace WebBrowser
             this.samuImage68.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label130.Location = new System.Drawing.Point(10, 5341);
             this.label130.Name = "label130";
-            this.label130.Size = new System.Drawing.Size(135, 15);
+            this.label130.Size = new System.Drawing.Size(135, 17);
             this.label130.Text = "画像69";
             this.image69_txt.Location = new System.Drawing.Point(150, 5338);
             this.image69_txt.Name = "image69_txt";
@@ -2290,7 +2290,7 @@ namespace WebBrowser
             this.samuImage69.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label131.Location = new System.Drawing.Point(10, 5387);
             this.label131.Name = "label131";
-            this.label131.Size = new System.Drawing.Size(135, 15);
+            this.label131.Size = new System.Drawing.Size(135, 17);
             this.label131.Text = "画像70";
             this.image70_txt.Location = new System.Drawing.Point(150, 5384);
             this.image70_txt.Name = "image70_txt";
@@ -2303,7 +2303,7 @@ namespace WebBrowser
             this.samuImage70.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label132.Location = new System.Drawing.Point(10, 5433);
             this.label132.Name = "label132";
-            this.label132.Size = new System.Drawing.Size(135, 15);
+            this.label132.Size = new System.Drawing.Size(135, 17);
             this.label132.Text = "画像71";
             this.image71_txt.Location = new System.Drawing.Point(150, 5430);
             this.image71_txt.Name = "image71_txt";
@@ -2316,7 +2316,7 @@ namespace WebBrowser
             this.samuImage71.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label133.Location = new System.Drawing.Point(10, 5479);
             this.label133.Name = "label133";
-            this.label133.Size = new System.Drawing.Size(135, 15);
+            this.label133.Size = new System.Drawing.Size(135, 17);
             this.label133.Text = "画像72";
             this.image72_txt.Location = new System.Drawing.Point(150, 5476);
             this.image72_txt.Name = "image72_txt";
@@ -2329,7 +2329,7 @@ namespace WebBrowser
             this.samuImage72.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label134.Location = new System.Drawing.Point(10, 5525);
             this.label134.Name = "label134";
-            this.label134.Size = new System.Drawing.Size(135, 15);
+            this.label134.Size = new System.Drawing.Size(135, 17);
             this.label134.Text = "画像73";
             this.image73_txt.Location = new System.Drawing.Point(150, 5522);
             this.image73_txt.Name = "image73_txt";
@@ -2342,7 +2342,7 @@ namespace WebBrowser
             this.samuImage73.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label135.Location = new System.Drawing.Point(10, 5571);
             this.label135.Name = "label135";
-            this.label135.Size = new System.Drawing.Size(135, 15);
+            this.label135.Size = new System.Drawing.Size(135, 17);
             this.label135.Text = "画像74";
             this.image74_txt.Location = new System.Drawing.Point(150, 5568);
             this.image74_txt.Name = "image74_txt";
@@ -2355,7 +2355,7 @@ namespace WebBrowser
             this.samuImage74.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label136.Location = new System.Drawing.Point(10, 5617);
             this.label136.Name = "label136";
-            this.label136.Size = new System.Drawing.Size(135, 15);
+            this.label136.Size = new System.Drawing.Size(135, 17);
             this.label136.Text = "画像75";
             this.image75_txt.Location = new System.Drawing.Point(150, 5614);
             this.image75_txt.Name = "image75_txt";
@@ -2368,7 +2368,7 @@ namespace WebBrowser
             this.samuImage75.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label137.Location = new System.Drawing.Point(10, 5663);
             this.label137.Name = "label137";
-            this.label137.Size = new System.Drawing.Size(135, 15);
+            this.label137.Size = new System.Drawing.Size(135, 17);
             this.label137.Text = "画像76";
             this.image76_txt.Location = new System.Drawing.Point(150, 5660);
             this.image76_txt.Name = "image76_txt";
@@ -2381,7 +2381,7 @@ namespace WebBrowser
             this.samuImage76.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label138.Location = new System.Drawing.Point(10, 5709);
             this.label138.Name = "label138";
-            this.label138.Size = new System.Drawing.Size(135, 15);
+            this.label138.Size = new System.Drawing.Size(135, 17);
             this.label138.Text = "画像77";
             this.image77_txt.Location = new System.Drawing.Point(150, 5706);
             this.image77_txt.Name = "image77_txt";
@@ -2394,7 +2394,7 @@ namespace WebBrowser
             this.samuImage77.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label139.Location = new System.Drawing.Point(10, 5755);
             this.label139.Name = "label139";
-            this.label139.Size = new System.Drawing.Size(135, 15);
+            this.label139.Size = new System.Drawing.Size(135, 17);
             this.label139.Text = "画像78";
             this.image78_txt.Location = new System.Drawing.Point(150, 5752);
             this.image78_txt.Name = "image78_txt";
@@ -2407,7 +2407,7 @@ namespace WebBrowser
             this.samuImage78.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label140.Location = new System.Drawing.Point(10, 5801);
             this.label140.Name = "label140";
-            this.label140.Size = new System.Drawing.Size(135, 15);
+            this.label140.Size = new System.Drawing.Size(135, 17);
             this.label140.Text = "画像79";
             this.image79_txt.Location = new System.Drawing.Point(150, 5798);
             this.image79_txt.Name = "image79_txt";
@@ -2420,7 +2420,7 @@ namespace WebBrowser
             this.samuImage79.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label141.Location = new System.Drawing.Point(10, 5847);
             this.label141.Name = "label141";
-            this.label141.Size = new System.Drawing.Size(135, 15);
+            this.label141.Size = new System.Drawing.Size(135, 17);
             this.label141.Text = "画像80";
             this.image80_txt.Location = new System.Drawing.Point(150, 5844);
             this.image80_txt.Name = "image80_txt";
@@ -2433,7 +2433,7 @@ namespace WebBrowser
             this.samuImage80.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label142.Location = new System.Drawing.Point(10, 5893);
             this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(135, 15);
+            this.label142.Size = new System.Drawing.Size(135, 17);
             this.label142.Text = "画像81";
             this.image81_txt.Location = new System.Drawing.Point(150, 5890);
             this.image81_txt.Name = "image81_txt";
@@ -2446,7 +2446,7 @@ namespace WebBrowser
             this.samuImage81.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label143.Location = new System.Drawing.Point(10, 5939);
             this.label143.Name = "label143";
-            this.label143.Size = new System.Drawing.Size(135, 15);
+            this.label143.Size = new System.Drawing.Size(135, 17);
             this.label143.Text = "画像82";
             this.image82_txt.Location = new System.Drawing.Point(150, 5936);
             this.image82_txt.Name = "image82_txt";
@@ -2459,7 +2459,7 @@ namespace WebBrowser
             this.samuImage82.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label144.Location = new System.Drawing.Point(10, 5985);
             this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(135, 15);
+            this.label144.Size = new System.Drawing.Size(135, 17);
             this.label144.Text = "画像83";
             this.image83_txt.Location = new System.Drawing.Point(150, 5982);
             this.image83_txt.Name = "image83_txt";
@@ -2472,7 +2472,7 @@ namespace WebBrowser
             this.samuImage83.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label145.Location = new System.Drawing.Point(10, 6031);
             this.label145.Name = "label145";
-            this.label145.Size = new System.Drawing.Size(135, 15);
+            this.label145.Size = new System.Drawing.Size(135, 17);
             this.label145.Text = "画像84";
             this.image84_txt.Location = new System.Drawing.Point(150, 6028);
             this.image84_txt.Name = "image84_txt";
@@ -2485,7 +2485,7 @@ namespace WebBrowser
             this.samuImage84.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label146.Location = new System.Drawing.Point(10, 6077);
             this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(135, 15);
+            this.label146.Size = new System.Drawing.Size(135, 17);
             this.label146.Text = "画像85";
             this.image85_txt.Location = new System.Drawing.Point(150, 6074);
             this.image85_txt.Name = "image85_txt";
@@ -2498,7 +2498,7 @@ namespace WebBrowser
             this.samuImage85.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label147.Location = new System.Drawing.Point(10, 6123);
             this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(135, 15);
+            this.label147.Size = new System.Drawing.Size(135, 17);
             this.label147.Text = "画像86";
             this.image86_txt.Location = new System.Drawing.Point(150, 6120);
             this.image86_txt.Name = "image86_txt";
@@ -2511,7 +2511,7 @@ namespace WebBrowser
             this.samuImage86.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label148.Location = new System.Drawing.Point(10, 6169);
             this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(135, 15);
+            this.label148.Size = new System.Drawing.Size(135, 17);
             this.label148.Text = "画像87";
             this.image87_txt.Location = new System.Drawing.Point(150, 6166);
             this.image87_txt.Name = "image87_txt";
@@ -2524,7 +2524,7 @@ namespace WebBrowser
             this.samuImage87.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label149.Location = new System.Drawing.Point(10, 6215);
             this.label149.Name = "label149";
-            this.label149.Size = new System.Drawing.Size(135, 15);
+            this.label149.Size = new System.Drawing.Size(135, 17);
             this.label149.Text = "画像88";
             this.image88_txt.Location = new System.Drawing.Point(150, 6212);
             this.image88_txt.Name = "image88_txt";
@@ -2537,7 +2537,7 @@ namespace WebBrowser
             this.samuImage88.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label150.Location = new System.Drawing.Point(10, 6261);
             this.label150.Name = "label150";
-            this.label150.Size = new System.Drawing.Size(135, 15);
+            this.label150.Size = new System.Drawing.Size(135, 17);
             this.label150.Text = "画像89";
             this.image89_txt.Location = new System.Drawing.Point(150, 6258);
             this.image89_txt.Name = "image89_txt";
@@ -2550,7 +2550,7 @@ namespace WebBrowser
             this.samuImage89.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label151.Location = new System.Drawing.Point(10, 6307);
             this.label151.Name = "label151";
-            this.label151.Size = new System.Drawing.Size(135, 15);
+            this.label151.Size = new System.Drawing.Size(135, 17);
             this.label151.Text = "画像90";
             this.image90_txt.Location = new System.Drawing.Point(150, 6304);
             this.image90_txt.Name = "image90_txt";
@@ -2563,7 +2563,7 @@ namespace WebBrowser
             this.samuImage90.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label152.Location = new System.Drawing.Point(10, 6353);
             this.label152.Name = "label152";
-            this.label152.Size = new System.Drawing.Size(135, 15);
+            this.label152.Size = new System.Drawing.Size(135, 17);
             this.label152.Text = "画像91";
             this.image91_txt.Location = new System.Drawing.Point(150, 6350);
             this.image91_txt.Name = "image91_txt";
@@ -2576,7 +2576,7 @@ namespace WebBrowser
             this.samuImage91.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label153.Location = new System.Drawing.Point(10, 6399);
             this.label153.Name = "label153";
-            this.label153.Size = new System.Drawing.Size(135, 15);
+            this.label153.Size = new System.Drawing.Size(135, 17);
             this.label153.Text = "画像92";
             this.image92_txt.Location = new System.Drawing.Point(150, 6396);
             this.image92_txt.Name = "image92_txt";
@@ -2589,7 +2589,7 @@ namespace WebBrowser
             this.samuImage92.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label154.Location = new System.Drawing.Point(10, 6445);
             this.label154.Name = "label154";
-            this.label154.Size = new System.Drawing.Size(135, 15);
+            this.label154.Size = new System.Drawing.Size(135, 17);
             this.label154.Text = "画像93";
             this.image93_txt.Location = new System.Drawing.Point(150, 6442);
             this.image93_txt.Name = "image93_txt";
@@ -2602,7 +2602,7 @@ namespace WebBrowser
             this.samuImage93.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label155.Location = new System.Drawing.Point(10, 6491);
             this.label155.Name = "label155";
-            this.label155.Size = new System.Drawing.Size(135, 15);
+            this.label155.Size = new System.Drawing.Size(135, 17);
             this.label155.Text = "画像94";
             this.image94_txt.Location = new System.Drawing.Point(150, 6488);
             this.image94_txt.Name = "image94_txt";
@@ -2615,7 +2615,7 @@ namespace WebBrowser
             this.samuImage94.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label156.Location = new System.Drawing.Point(10, 6537);
             this.label156.Name = "label156";
-            this.label156.Size = new System.Drawing.Size(135, 15);
+            this.label156.Size = new System.Drawing.Size(135, 17);
             this.label156.Text = "画像95";
             this.image95_txt.Location = new System.Drawing.Point(150, 6534);
             this.image95_txt.Name = "image95_txt";
@@ -2628,7 +2628,7 @@ namespace WebBrowser
             this.samuImage95.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label157.Location = new System.Drawing.Point(10, 6583);
             this.label157.Name = "label157";
-            this.label157.Size = new System.Drawing.Size(135, 15);
+            this.label157.Size = new System.Drawing.Size(135, 17);
             this.label157.Text = "画像96";
             this.image96_txt.Location = new System.Drawing.Point(150, 6580);
             this.image96_txt.Name = "image96_txt";
@@ -2641,7 +2641,7 @@ namespace WebBrowser
             this.samuImage96.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label158.Location = new System.Drawing.Point(10, 6629);
             this.label158.Name = "label158";
-            this.label158.Size = new System.Drawing.Size(135, 15);
+            this.label158.Size = new System.Drawing.Size(135, 17);
             this.label158.Text = "画像97";
             this.image97_txt.Location = new System.Drawing.Point(150, 6626);
             this.image97_txt.Name = "image97_txt";
@@ -2654,7 +2654,7 @@ namespace WebBrowser
             this.samuImage97.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label159.Location = new System.Drawing.Point(10, 6675);
             this.label159.Name = "label159";
-            this.label159.Size = new System.Drawing.Size(135, 15);
+            this.label159.Size = new System.Drawing.Size(135, 17);
             this.label159.Text = "画像98";
             this.image98_txt.Location = new System.Drawing.Point(150, 6672);
             this.image98_txt.Name = "image98_txt";
@@ -2667,7 +2667,7 @@ namespace WebBrowser
             this.samuImage98.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label160.Location = new System.Drawing.Point(10, 6721);
             this.label160.Name = "label160";
-            this.label160.Size = new System.Drawing.Size(135, 15);
+            this.label160.Size = new System.Drawing.Size(135, 17);
             this.label160.Text = "画像99";
             this.image99_txt.Location = new System.Drawing.Point(150, 6718);
             this.image99_txt.Name = "image99_txt";
@@ -2680,7 +2680,7 @@ namespace WebBrowser
             this.samuImage99.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label161.Location = new System.Drawing.Point(10, 6767);
             this.label161.Name = "label161";
-            this.label161.Size = new System.Drawing.Size(135, 15);
+            this.label161.Size = new System.Drawing.Size(135, 17);
             this.label161.Text = "画像100";
             this.image100_txt.Location = new System.Drawing.Point(150, 6764);
             this.image100_txt.Name = "image100_txt";
@@ -2693,7 +2693,7 @@ namespace WebBrowser
             this.samuImage100.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.label162.Location = new System.Drawing.Point(10, 13);
             this.label162.Name = "label162";
-            this.label162.Size = new System.Drawing.Size(135, 15);
+            this.label162.Size = new System.Drawing.Size(135, 17);
             this.label162.Text = "タイトル";
             this.subpge1Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge1Title_txt.Name = "subpge1Title_txt";
@@ -2701,7 +2701,7 @@ namespace WebBrowser
             this.subpge1Title_txt.TabIndex = 1;
             this.label163.Location = new System.Drawing.Point(10, 38);
             this.label163.Name = "label163";
-            this.label163.Size = new System.Drawing.Size(135, 15);
+            this.label163.Size = new System.Drawing.Size(135, 17);
             this.label163.Text = "本文";
             this.subpge1Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge1Info_txt.Name = "subpge1Info_txt";
@@ -2711,7 +2711,7 @@ namespace WebBrowser
             this.subpge1Info_txt.TabIndex = 3;
             this.label164.Location = new System.Drawing.Point(10, 344);
             this.label164.Name = "label164";
-            this.label164.Size = new System.Drawing.Size(135, 15);
+            this.label164.Size = new System.Drawing.Size(135, 17);
             this.label164.Text = "ファイル名";
             this.txt_subpage1FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage1FileName.Name = "txt_subpage1FileName";
@@ -2719,13 +2719,13 @@ namespace WebBrowser
             this.txt_subpage1FileName.TabIndex = 5;
             this.button39.Location = new System.Drawing.Point(150, 366);
             this.button39.Name = "button39";
-            this.button39.Size = new System.Drawing.Size(120, 23);
+            this.button39.Size = new System.Drawing.Size(120, 25);
             this.button39.TabIndex = 6;
             this.button39.Text = "ﾃﾝﾌﾟﾚｰﾄ編集";
             this.button39.Click += new System.EventHandler(this.button39_Click);
             this.label165.Location = new System.Drawing.Point(10, 13);
             this.label165.Name = "label165";
-            this.label165.Size = new System.Drawing.Size(135, 15);
+            this.label165.Size = new System.Drawing.Size(135, 17);
             this.label165.Text = "タイトル";
             this.subpge2Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge2Title_txt.Name = "subpge2Title_txt";
@@ -2733,7 +2733,7 @@ namespace WebBrowser
             this.subpge2Title_txt.TabIndex = 1;
             this.label166.Location = new System.Drawing.Point(10, 38);
             this.label166.Name = "label166";
-            this.label166.Size = new System.Drawing.Size(135, 15);
+            this.label166.Size = new System.Drawing.Size(135, 17);
             this.label166.Text = "本文";
             this.subpge2Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge2Info_txt.Name = "subpge2Info_txt";
@@ -2743,7 +2743,7 @@ namespace WebBrowser
             this.subpge2Info_txt.TabIndex = 3;
             this.label167.Location = new System.Drawing.Point(10, 344);
             this.label167.Name = "label167";
-            this.label167.Size = new System.Drawing.Size(135, 15);
+            this.label167.Size = new System.Drawing.Size(135, 17);
             this.label167.Text = "ファイル名";
             this.txt_subpage2FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage2FileName.Name = "txt_subpage2FileName";
@@ -2751,7 +2751,7 @@ namespace WebBrowser
             this.txt_subpage2FileName.TabIndex = 5;
             this.label168.Location = new System.Drawing.Point(10, 13);
             this.label168.Name = "label168";
-            this.label168.Size = new System.Drawing.Size(135, 15);
+            this.label168.Size = new System.Drawing.Size(135, 17);
             this.label168.Text = "タイトル";
             this.subpge3Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge3Title_txt.Name = "subpge3Title_txt";
@@ -2759,7 +2759,7 @@ namespace WebBrowser
             this.subpge3Title_txt.TabIndex = 1;
             this.label169.Location = new System.Drawing.Point(10, 38);
             this.label169.Name = "label169";
-            this.label169.Size = new System.Drawing.Size(135, 15);
+            this.label169.Size = new System.Drawing.Size(135, 17);
             this.label169.Text = "本文";
             this.subpge3Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge3Info_txt.Name = "subpge3Info_txt";
@@ -2769,7 +2769,7 @@ namespace WebBrowser
             this.subpge3Info_txt.TabIndex = 3;
             this.label170.Location = new System.Drawing.Point(10, 344);
             this.label170.Name = "label170";
-            this.label170.Size = new System.Drawing.Size(135, 15);
+            this.label170.Size = new System.Drawing.Size(135, 17);
             this.label170.Text = "ファイル名";
             this.txt_subpage3FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage3FileName.Name = "txt_subpage3FileName";
@@ -2777,7 +2777,7 @@ namespace WebBrowser
             this.txt_subpage3FileName.TabIndex = 5;
             this.label171.Location = new System.Drawing.Point(10, 13);
             this.label171.Name = "label171";
-            this.label171.Size = new System.Drawing.Size(135, 15);
+            this.label171.Size = new System.Drawing.Size(135, 17);
             this.label171.Text = "タイトル";
             this.subpge4Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge4Title_txt.Name = "subpge4Title_txt";
@@ -2785,7 +2785,7 @@ namespace WebBrowser
             this.subpge4Title_txt.TabIndex = 1;
             this.label172.Location = new System.Drawing.Point(10, 38);
             this.label172.Name = "label172";
-            this.label172.Size = new System.Drawing.Size(135, 15);
+            this.label172.Size = new System.Drawing.Size(135, 17);
             this.label172.Text = "本文";
             this.subpge4Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge4Info_txt.Name = "subpge4Info_txt";
@@ -2795,7 +2795,7 @@ namespace WebBrowser
             this.subpge4Info_txt.TabIndex = 3;
             this.label173.Location = new System.Drawing.Point(10, 344);
             this.label173.Name = "label173";
-            this.label173.Size = new System.Drawing.Size(135, 15);
+            this.label173.Size = new System.Drawing.Size(135, 17);
             this.label173.Text = "ファイル名";
             this.txt_subpage4FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage4FileName.Name = "txt_subpage4FileName";
@@ -2803,7 +2803,7 @@ namespace WebBrowser
             this.txt_subpage4FileName.TabIndex = 5;
             this.label174.Location = new System.Drawing.Point(10, 13);
             this.label174.Name = "label174";
-            this.label174.Size = new System.Drawing.Size(135, 15);
+            this.label174.Size = new System.Drawing.Size(135, 17);
             this.label174.Text = "タイトル";
             this.subpge5Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge5Title_txt.Name = "subpge5Title_txt";
@@ -2811,7 +2811,7 @@ namespace WebBrowser
             this.subpge5Title_txt.TabIndex = 1;
             this.label175.Location = new System.Drawing.Point(10, 38);
             this.label175.Name = "label175";
-            this.label175.Size = new System.Drawing.Size(135, 15);
+            this.label175.Size = new System.Drawing.Size(135, 17);
             this.label175.Text = "本文";
             this.subpge5Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge5Info_txt.Name = "subpge5Info_txt";
@@ -2821,7 +2821,7 @@ namespace WebBrowser
             this.subpge5Info_txt.TabIndex = 3;
             this.label176.Location = new System.Drawing.Point(10, 344);
             this.label176.Name = "label176";
-            this.label176.Size = new System.Drawing.Size(135, 15);
+            this.label176.Size = new System.Drawing.Size(135, 17);
             this.label176.Text = "ファイル名";
             this.txt_subpage5FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage5FileName.Name = "txt_subpage5FileName";
@@ -2829,7 +2829,7 @@ namespace WebBrowser
             this.txt_subpage5FileName.TabIndex = 5;
             this.label177.Location = new System.Drawing.Point(10, 13);
             this.label177.Name = "label177";
-            this.label177.Size = new System.Drawing.Size(135, 15);
+            this.label177.Size = new System.Drawing.Size(135, 17);
             this.label177.Text = "タイトル";
             this.subpge6Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge6Title_txt.Name = "subpge6Title_txt";
@@ -2837,7 +2837,7 @@ namespace WebBrowser
             this.subpge6Title_txt.TabIndex = 1;
             this.label178.Location = new System.Drawing.Point(10, 38);
             this.label178.Name = "label178";
-            this.label178.Size = new System.Drawing.Size(135, 15);
+            this.label178.Size = new System.Drawing.Size(135, 17);
             this.label178.Text = "本文";
             this.subpge6Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge6Info_txt.Name = "subpge6Info_txt";
@@ -2847,7 +2847,7 @@ namespace WebBrowser
             this.subpge6Info_txt.TabIndex = 3;
             this.label179.Location = new System.Drawing.Point(10, 344);
             this.label179.Name = "label179";
-            this.label179.Size = new System.Drawing.Size(135, 15);
+            this.label179.Size = new System.Drawing.Size(135, 17);
             this.label179.Text = "ファイル名";
             this.txt_subpage6FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage6FileName.Name = "txt_subpage6FileName";
@@ -2855,7 +2855,7 @@ namespace WebBrowser
             this.txt_subpage6FileName.TabIndex = 5;
             this.label180.Location = new System.Drawing.Point(10, 13);
             this.label180.Name = "label180";
-            this.label180.Size = new System.Drawing.Size(135, 15);
+            this.label180.Size = new System.Drawing.Size(135, 17);
             this.label180.Text = "タイトル";
             this.subpge7Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge7Title_txt.Name = "subpge7Title_txt";
@@ -2863,7 +2863,7 @@ namespace WebBrowser
             this.subpge7Title_txt.TabIndex = 1;
             this.label181.Location = new System.Drawing.Point(10, 38);
             this.label181.Name = "label181";
-            this.label181.Size = new System.Drawing.Size(135, 15);
+            this.label181.Size = new System.Drawing.Size(135, 17);
             this.label181.Text = "本文";
             this.subpge7Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge7Info_txt.Name = "subpge7Info_txt";
@@ -2873,7 +2873,7 @@ namespace WebBrowser
             this.subpge7Info_txt.TabIndex = 3;
             this.label182.Location = new System.Drawing.Point(10, 344);
             this.label182.Name = "label182";
-            this.label182.Size = new System.Drawing.Size(135, 15);
+            this.label182.Size = new System.Drawing.Size(135, 17);
             this.label182.Text = "ファイル名";
             this.txt_subpage7FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage7FileName.Name = "txt_subpage7FileName";
@@ -2881,7 +2881,7 @@ namespace WebBrowser
             this.txt_subpage7FileName.TabIndex = 5;
             this.label183.Location = new System.Drawing.Point(10, 13);
             this.label183.Name = "label183";
-            this.label183.Size = new System.Drawing.Size(135, 15);
+            this.label183.Size = new System.Drawing.Size(135, 17);
             this.label183.Text = "タイトル";
             this.subpge8Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge8Title_txt.Name = "subpge8Title_txt";
@@ -2889,7 +2889,7 @@ namespace WebBrowser
             this.subpge8Title_txt.TabIndex = 1;
             this.label184.Location = new System.Drawing.Point(10, 38);
             this.label184.Name = "label184";
-            this.label184.Size = new System.Drawing.Size(135, 15);
+            this.label184.Size = new System.Drawing.Size(135, 17);
             this.label184.Text = "本文";
             this.subpge8Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge8Info_txt.Name = "subpge8Info_txt";
@@ -2899,7 +2899,7 @@ namespace WebBrowser
             this.subpge8Info_txt.TabIndex = 3;
             this.label185.Location = new System.Drawing.Point(10, 344);
             this.label185.Name = "label185";
-            this.label185.Size = new System.Drawing.Size(135, 15);
+            this.label185.Size = new System.Drawing.Size(135, 17);
             this.label185.Text = "ファイル名";
             this.txt_subpage8FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage8FileName.Name = "txt_subpage8FileName";
@@ -2907,7 +2907,7 @@ namespace WebBrowser
             this.txt_subpage8FileName.TabIndex = 5;
             this.label186.Location = new System.Drawing.Point(10, 13);
             this.label186.Name = "label186";
-            this.label186.Size = new System.Drawing.Size(135, 15);
+            this.label186.Size = new System.Drawing.Size(135, 17);
             this.label186.Text = "タイトル";
             this.subpge9Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge9Title_txt.Name = "subpge9Title_txt";
@@ -2915,7 +2915,7 @@ namespace WebBrowser
             this.subpge9Title_txt.TabIndex = 1;
             this.label187.Location = new System.Drawing.Point(10, 38);
             this.label187.Name = "label187";
-            this.label187.Size = new System.Drawing.Size(135, 15);
+            this.label187.Size = new System.Drawing.Size(135, 17);
             this.label187.Text = "本文";
             this.subpge9Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge9Info_txt.Name = "subpge9Info_txt";
@@ -2925,7 +2925,7 @@ namespace WebBrowser
             this.subpge9Info_txt.TabIndex = 3;
             this.label188.Location = new System.Drawing.Point(10, 344);
             this.label188.Name = "label188";
-            this.label188.Size = new System.Drawing.Size(135, 15);
+            this.label188.Size = new System.Drawing.Size(135, 17);
             this.label188.Text = "ファイル名";
             this.txt_subpage9FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage9FileName.Name = "txt_subpage9FileName";
@@ -2933,7 +2933,7 @@ namespace WebBrowser
             this.txt_subpage9FileName.TabIndex = 5;
             this.label189.Location = new System.Drawing.Point(10, 13);
             this.label189.Name = "label189";
-            this.label189.Size = new System.Drawing.Size(135, 15);
+            this.label189.Size = new System.Drawing.Size(135, 17);
             this.label189.Text = "タイトル";
             this.subpge10Title_txt.Location = new System.Drawing.Point(150, 10);
             this.subpge10Title_txt.Name = "subpge10Title_txt";
@@ -2941,7 +2941,7 @@ namespace WebBrowser
             this.subpge10Title_txt.TabIndex = 1;
             this.label190.Location = new System.Drawing.Point(10, 38);
             this.label190.Name = "label190";
-            this.label190.Size = new System.Drawing.Size(135, 15);
+            this.label190.Size = new System.Drawing.Size(135, 17);
             this.label190.Text = "本文";
             this.subpge10Info_txt.Location = new System.Drawing.Point(150, 35);
             this.subpge10Info_txt.Name = "subpge10Info_txt";
@@ -2951,7 +2951,7 @@ namespace WebBrowser
             this.subpge10Info_txt.TabIndex = 3;
             this.label191.Location = new System.Drawing.Point(10, 344);
             this.label191.Name = "label191";
-            this.label191.Size = new System.Drawing.Size(135, 15);
+            this.label191.Size = new System.Drawing.Size(135, 17);
             this.label191.Text = "ファイル名";
             this.txt_subpage10FileName.Location = new System.Drawing.Point(150, 341);
             this.txt_subpage10FileName.Name = "txt_subpage10FileName";
@@ -2959,7 +2959,7 @@ namespace WebBrowser
             this.txt_subpage10FileName.TabIndex = 5;
             this.label192.Location = new System.Drawing.Point(10, 13);
             this.label192.Name = "label192";
-            this.label192.Size = new System.Drawing.Size(135, 15);
+            this.label192.Size = new System.Drawing.Size(135, 17);
             this.label192.Text = "フリーテキスト(上段)";
             this.top_txt1.Location = new System.Drawing.Point(150, 10);
             this.top_txt1.Name = "top_txt1";
@@ -2969,7 +2969,7 @@ namespace WebBrowser
             this.top_txt1.TabIndex = 1;
             this.label193.Location = new System.Drawing.Point(10, 79);
             this.label193.Name = "label193";
-            this.label193.Size = new System.Drawing.Size(135, 15);
+            this.label193.Size = new System.Drawing.Size(135, 17);
             this.label193.Text = "サブページ1リンク";
             this.top_txt2.Location = new System.Drawing.Point(150, 76);
             this.top_txt2.Name = "top_txt2";
@@ -2977,7 +2977,7 @@ namespace WebBrowser
             this.top_txt2.TabIndex = 3;
             this.label194.Location = new System.Drawing.Point(10, 104);
             this.label194.Name = "label194";
-            this.label194.Size = new System.Drawing.Size(135, 15);
+            this.label194.Size = new System.Drawing.Size(135, 17);
             this.label194.Text = "サブページ2リンク";
             this.top_txt3.Location = new System.Drawing.Point(150, 101);
             this.top_txt3.Name = "top_txt3";
@@ -2985,7 +2985,7 @@ namespace WebBrowser
             this.top_txt3.TabIndex = 5;
             this.label195.Location = new System.Drawing.Point(10, 129);
             this.label195.Name = "label195";
-            this.label195.Size = new System.Drawing.Size(135, 15);
+            this.label195.Size = new System.Drawing.Size(135, 17);
             this.label195.Text = "サブページ3リンク";
             this.top_txt7.Location = new System.Drawing.Point(150, 126);
             this.top_txt7.Name = "top_txt7";
@@ -2993,7 +2993,7 @@ namespace WebBrowser
             this.top_txt7.TabIndex = 7;
             this.label196.Location = new System.Drawing.Point(10, 154);
             this.label196.Name = "label196";
-            this.label196.Size = new System.Drawing.Size(135, 15);
+            this.label196.Size = new System.Drawing.Size(135, 17);
             this.label196.Text = "サブページ4リンク";
             this.top_txt8.Location = new System.Drawing.Point(150, 151);
             this.top_txt8.Name = "top_txt8";
@@ -3001,7 +3001,7 @@ namespace WebBrowser
             this.top_txt8.TabIndex = 9;
             this.label197.Location = new System.Drawing.Point(10, 179);
             this.label197.Name = "label197";
-            this.label197.Size = new System.Drawing.Size(135, 15);
+            this.label197.Size = new System.Drawing.Size(135, 17);
             this.label197.Text = "サブページ5リンク";
             this.top_txt9.Location = new System.Drawing.Point(150, 176);
             this.top_txt9.Name = "top_txt9";
@@ -3009,7 +3009,7 @@ namespace WebBrowser
             this.top_txt9.TabIndex = 11;
             this.label198.Location = new System.Drawing.Point(10, 204);
             this.label198.Name = "label198";
-            this.label198.Size = new System.Drawing.Size(135, 15);
+            this.label198.Size = new System.Drawing.Size(135, 17);
             this.label198.Text = "サブページ6リンク";
             this.top_txt10.Location = new System.Drawing.Point(150, 201);
             this.top_txt10.Name = "top_txt10";
@@ -3017,7 +3017,7 @@ namespace WebBrowser
             this.top_txt10.TabIndex = 13;
             this.label199.Location = new System.Drawing.Point(10, 229);
             this.label199.Name = "label199";
-            this.label199.Size = new System.Drawing.Size(135, 15);
+            this.label199.Size = new System.Drawing.Size(135, 17);
             this.label199.Text = "サブページ7リンク";
             this.top_txt11.Location = new System.Drawing.Point(150, 226);
             this.top_txt11.Name = "top_txt11";
@@ -3025,7 +3025,7 @@ namespace WebBrowser
             this.top_txt11.TabIndex = 15;
             this.label200.Location = new System.Drawing.Point(10, 254);
             this.label200.Name = "label200";
-            this.label200.Size = new System.Drawing.Size(135, 15);
+            this.label200.Size = new System.Drawing.Size(135, 17);
             this.label200.Text = "サブページ8リンク";
             this.top_txt12.Location = new System.Drawing.Point(150, 251);
             this.top_txt12.Name = "top_txt12";
@@ -3033,7 +3033,7 @@ namespace WebBrowser
             this.top_txt12.TabIndex = 17;
             this.label201.Location = new System.Drawing.Point(10, 279);
             this.label201.Name = "label201";
-            this.label201.Size = new System.Drawing.Size(135, 15);
+            this.label201.Size = new System.Drawing.Size(135, 17);
             this.label201.Text = "サブページ9リンク";
             this.top_txt13.Location = new System.Drawing.Point(150, 276);
             this.top_txt13.Name = "top_txt13";
@@ -3041,7 +3041,7 @@ namespace WebBrowser
             this.top_txt13.TabIndex = 19;
             this.label202.Location = new System.Drawing.Point(10, 304);
             this.label202.Name = "label202";
-            this.label202.Size = new System.Drawing.Size(135, 15);
+            this.label202.Size = new System.Drawing.Size(135, 17);
             this.label202.Text = "サブページ10リンク";
             this.top_txt14.Location = new System.Drawing.Point(150, 301);
             this.top_txt14.Name = "top_txt14";
@@ -3049,7 +3049,7 @@ namespace WebBrowser
             this.top_txt14.TabIndex = 21;
             this.label203.Location = new System.Drawing.Point(10, 329);
             this.label203.Name = "label203";
-            this.label203.Size = new System.Drawing.Size(135, 15);
+            this.label203.Size = new System.Drawing.Size(135, 17);
             this.label203.Text = "フリーテキスト(中段)";
             this.top_txt4.Location = new System.Drawing.Point(150, 326);
             this.top_txt4.Name = "top_txt4";
@@ -3059,7 +3059,7 @@ namespace WebBrowser
             this.top_txt4.TabIndex = 23;
             this.label204.Location = new System.Drawing.Point(10, 395);
             this.label204.Name = "label204";
-            this.label204.Size = new System.Drawing.Size(135, 15);
+            this.label204.Size = new System.Drawing.Size(135, 17);
             this.label204.Text = "フリーテキスト(下段)";
             this.top_txt6.Location = new System.Drawing.Point(150, 392);
             this.top_txt6.Name = "top_txt6";
@@ -3069,7 +3069,7 @@ namespace WebBrowser
             this.top_txt6.TabIndex = 25;
             this.label205.Location = new System.Drawing.Point(10, 461);
             this.label205.Name = "label205";
-            this.label205.Size = new System.Drawing.Size(135, 15);
+            this.label205.Size = new System.Drawing.Size(135, 17);
             this.label205.Text = "コンテンツ行頭文字";
             this.top_txt5.Location = new System.Drawing.Point(150, 458);
             this.top_txt5.Name = "top_txt5";
@@ -3077,7 +3077,7 @@ namespace WebBrowser
             this.top_txt5.TabIndex = 27;
             this.label206.Location = new System.Drawing.Point(10, 486);
             this.label206.Name = "label206";
-            this.label206.Size = new System.Drawing.Size(135, 15);
+            this.label206.Size = new System.Drawing.Size(135, 17);
             this.label206.Text = "マーキー";
             this.top_marq_txt.Location = new System.Drawing.Point(150, 483);
             this.top_marq_txt.Name = "top_marq_txt";
@@ -3085,7 +3085,7 @@ namespace WebBrowser
             this.top_marq_txt.TabIndex = 29;
             this.label207.Location = new System.Drawing.Point(10, 511);
             this.label207.Name = "label207";
-            this.label207.Size = new System.Drawing.Size(135, 15);
+            this.label207.Size = new System.Drawing.Size(135, 17);
             this.label207.Text = "マーキー文字色";
             this.top_mark_txt_color.Location = new System.Drawing.Point(150, 508);
             this.top_mark_txt_color.Name = "top_mark_txt_color";
@@ -3097,7 +3097,7 @@ namespace WebBrowser
             this.panel7.Size = new System.Drawing.Size(20, 19);
             this.label208.Location = new System.Drawing.Point(10, 536);
             this.label208.Name = "label208";
-            this.label208.Size = new System.Drawing.Size(135, 15);
+            this.label208.Size = new System.Drawing.Size(135, 17);
             this.label208.Text = "マーキー背景色";
             this.top_mark_bak_color.Location = new System.Drawing.Point(150, 533);
             this.top_mark_bak_color.Name = "top_mark_bak_color";
@@ -3109,7 +3109,7 @@ namespace WebBrowser
             this.panel8.Size = new System.Drawing.Size(20, 19);
             this.label209.Location = new System.Drawing.Point(10, 561);
             this.label209.Name = "label209";
-            this.label209.Size = new System.Drawing.Size(135, 15);
+            this.label209.Size = new System.Drawing.Size(135, 17);
             this.label209.Text = "マーキー速度";
             this.MarqSpeedCmb.Items.AddRange(new object[] {
             "60",
@@ -3124,7 +3124,7 @@ namespace WebBrowser
             this.MarqSpeedCmb.TabIndex = 37;
             this.label210.Location = new System.Drawing.Point(10, 587);
             this.label210.Name = "label210";
-            this.label210.Size = new System.Drawing.Size(135, 15);
+            this.label210.Size = new System.Drawing.Size(135, 17);
             this.label210.Text = "画像の配置";
             this.AlignCmb.Items.AddRange(new object[] {
             "左寄せ",
@@ -3137,7 +3137,7 @@ namespace WebBrowser
             this.AlignCmb.TabIndex = 39;
             this.label211.Location = new System.Drawing.Point(10, 613);
             this.label211.Name = "label211";
-            this.label211.Size = new System.Drawing.Size(135, 15);
+            this.label211.Size = new System.Drawing.Size(135, 17);
             this.label211.Text = "目次の表示件数";
             this.contentsPageNumCmb.Items.AddRange(new object[] {
             "5",
@@ -3152,7 +3152,7 @@ namespace WebBrowser
             this.contentsPageNumCmb.TabIndex = 41;
             this.label212.Location = new System.Drawing.Point(10, 639);
             this.label212.Name = "label212";
-            this.label212.Size = new System.Drawing.Size(135, 15);
+            this.label212.Size = new System.Drawing.Size(135, 17);
             this.label212.Text = "目次 前へ";
             this.top_prev.Location = new System.Drawing.Point(150, 636);
             this.top_prev.Name = "top_prev";
@@ -3160,7 +3160,7 @@ namespace WebBrowser
             this.top_prev.TabIndex = 43;
             this.label213.Location = new System.Drawing.Point(10, 664);
             this.label213.Name = "label213";
-            this.label213.Size = new System.Drawing.Size(135, 15);
+            this.label213.Size = new System.Drawing.Size(135, 17);
             this.label213.Text = "目次 次へ";
             this.top_next.Location = new System.Drawing.Point(150, 661);
             this.top_next.Name = "top_next";
@@ -3168,7 +3168,7 @@ namespace WebBrowser
             this.top_next.TabIndex = 45;
             this.label214.Location = new System.Drawing.Point(10, 689);
             this.label214.Name = "label214";
-            this.label214.Size = new System.Drawing.Size(135, 15);
+            this.label214.Size = new System.Drawing.Size(135, 17);
             this.label214.Text = "コンテンツ 前へ";
             this.content_prev.Location = new System.Drawing.Point(150, 686);
             this.content_prev.Name = "content_prev";
@@ -3176,7 +3176,7 @@ namespace WebBrowser
             this.content_prev.TabIndex = 47;
             this.label215.Location = new System.Drawing.Point(10, 714);
             this.label215.Name = "label215";
-            this.label215.Size = new System.Drawing.Size(135, 15);
+            this.label215.Size = new System.Drawing.Size(135, 17);
             this.label215.Text = "コンテンツ 次へ";
             this.content_next.Location = new System.Drawing.Point(150, 711);
             this.content_next.Name = "content_next";
@@ -3184,7 +3184,7 @@ namespace WebBrowser
             this.content_next.TabIndex = 49;
             this.label216.Location = new System.Drawing.Point(10, 745);
             this.label216.Name = "label216";
-            this.label216.Size = new System.Drawing.Size(300, 15);
+            this.label216.Size = new System.Drawing.Size(300, 17);
             this.label216.Text = "■カテゴリー";
             this.IsUseCategoryPage_chk.Location = new System.Drawing.Point(150, 764);
             this.IsUseCategoryPage_chk.Name = "IsUseCategoryPage_chk";
@@ -3204,7 +3204,7 @@ namespace WebBrowser
             this.IsCategorySame.Text = "同じページで表示";
             this.label217.Location = new System.Drawing.Point(10, 839);
             this.label217.Name = "label217";
-            this.label217.Size = new System.Drawing.Size(135, 15);
+            this.label217.Size = new System.Drawing.Size(135, 17);
             this.label217.Text = "カテゴリの表示件数";
             this.categoryPageNumCmb.Items.AddRange(new object[] {
             "5",
@@ -3219,7 +3219,7 @@ namespace WebBrowser
             this.categoryPageNumCmb.TabIndex = 55;
             this.label218.Location = new System.Drawing.Point(10, 865);
             this.label218.Name = "label218";
-            this.label218.Size = new System.Drawing.Size(135, 15);
+            this.label218.Size = new System.Drawing.Size(135, 17);
             this.label218.Text = "カテゴリ 前へ";
             this.category_prev.Location = new System.Drawing.Point(150, 862);
             this.category_prev.Name = "category_prev";
@@ -3227,7 +3227,7 @@ namespace WebBrowser
             this.category_prev.TabIndex = 57;
             this.label219.Location = new System.Drawing.Point(10, 890);
             this.label219.Name = "label219";
-            this.label219.Size = new System.Drawing.Size(135, 15);
+            this.label219.Size = new System.Drawing.Size(135, 17);
             this.label219.Text = "カテゴリ 次へ";
             this.category_next.Location = new System.Drawing.Point(150, 887);
             this.category_next.Name = "category_next";
@@ -3235,17 +3235,17 @@ namespace WebBrowser
             this.category_next.TabIndex = 59;
             this.button28.Location = new System.Drawing.Point(150, 912);
             this.button28.Name = "button28";
-            this.button28.Size = new System.Drawing.Size(150, 23);
+            this.button28.Size = new System.Drawing.Size(150, 25);
             this.button28.TabIndex = 60;
             this.button28.Text = "ｶﾃｺﾞﾘｰﾃﾝﾌﾟﾚｰﾄ編集";
             this.button28.Click += new System.EventHandler(this.button28_Click);
             this.label220.Location = new System.Drawing.Point(10, 950);
             this.label220.Name = "label220";
-            this.label220.Size = new System.Drawing.Size(300, 15);
+            this.label220.Size = new System.Drawing.Size(300, 17);
             this.label220.Text = "■認証";
             this.label221.Location = new System.Drawing.Point(10, 972);
             this.label221.Name = "label221";
-            this.label221.Size = new System.Drawing.Size(135, 15);
+            this.label221.Size = new System.Drawing.Size(135, 17);
             this.label221.Text = "パスワード";
             this.top_pass_txt.Location = new System.Drawing.Point(150, 969);
             this.top_pass_txt.Name = "top_pass_txt";
@@ -3258,7 +3258,7 @@ namespace WebBrowser
             this.authTopIsPC_chk.Text = "パソコン非表示";
             this.label222.Location = new System.Drawing.Point(10, 1021);
             this.label222.Name = "label222";
-            this.label222.Size = new System.Drawing.Size(135, 15);
+            this.label222.Size = new System.Drawing.Size(135, 17);
             this.label222.Text = "パソコン用の本文";
             this.authTopInfo4_txt.Location = new System.Drawing.Point(150, 1018);
             this.authTopInfo4_txt.Name = "authTopInfo4_txt";
@@ -3268,7 +3268,7 @@ namespace WebBrowser
             this.authTopInfo4_txt.TabIndex = 66;
             this.label223.Location = new System.Drawing.Point(10, 13);
             this.label223.Name = "label223";
-            this.label223.Size = new System.Drawing.Size(135, 15);
+            this.label223.Size = new System.Drawing.Size(135, 17);
             this.label223.Text = "タイトル";
             this.authTitle_txt.Location = new System.Drawing.Point(150, 10);
             this.authTitle_txt.Name = "authTitle_txt";
@@ -3276,7 +3276,7 @@ namespace WebBrowser
             this.authTitle_txt.TabIndex = 1;
             this.label224.Location = new System.Drawing.Point(10, 38);
             this.label224.Name = "label224";
-            this.label224.Size = new System.Drawing.Size(135, 15);
+            this.label224.Size = new System.Drawing.Size(135, 17);
             this.label224.Text = "本文";
             this.authInfo_txt.Location = new System.Drawing.Point(150, 35);
             this.authInfo_txt.Name = "authInfo_txt";
@@ -3286,7 +3286,7 @@ namespace WebBrowser
             this.authInfo_txt.TabIndex = 3;
             this.label225.Location = new System.Drawing.Point(10, 124);
             this.label225.Name = "label225";
-            this.label225.Size = new System.Drawing.Size(135, 15);
+            this.label225.Size = new System.Drawing.Size(135, 17);
             this.label225.Text = "パスワード取得説明文";
             this.authInfo2_txt.Location = new System.Drawing.Point(150, 121);
             this.authInfo2_txt.Name = "authInfo2_txt";
@@ -3296,7 +3296,7 @@ namespace WebBrowser
             this.authInfo2_txt.TabIndex = 5;
             this.label226.Location = new System.Drawing.Point(10, 190);
             this.label226.Name = "label226";
-            this.label226.Size = new System.Drawing.Size(135, 15);
+            this.label226.Size = new System.Drawing.Size(135, 17);
             this.label226.Text = "パスワード取得リンク";
             this.authInfo3_txt.Location = new System.Drawing.Point(150, 187);
             this.authInfo3_txt.Name = "authInfo3_txt";
@@ -3311,7 +3311,7 @@ namespace WebBrowser
             this.authPass1_rdo.Text = "メールで取得";
             this.label227.Location = new System.Drawing.Point(10, 260);
             this.label227.Name = "label227";
-            this.label227.Size = new System.Drawing.Size(135, 15);
+            this.label227.Size = new System.Drawing.Size(135, 17);
             this.label227.Text = "メールアドレス";
             this.authPassMail_txt.Location = new System.Drawing.Point(150, 257);
             this.authPassMail_txt.Name = "authPassMail_txt";
@@ -3324,7 +3324,7 @@ namespace WebBrowser
             this.authPass2_rdo.Text = "URLで取得";
             this.label228.Location = new System.Drawing.Point(10, 309);
             this.label228.Name = "label228";
-            this.label228.Size = new System.Drawing.Size(135, 15);
+            this.label228.Size = new System.Drawing.Size(135, 17);
             this.label228.Text = "URL";
             this.authPassURL_txt.Location = new System.Drawing.Point(150, 306);
             this.authPassURL_txt.Name = "authPassURL_txt";
@@ -3337,7 +3337,7 @@ namespace WebBrowser
             this.authIsPC_chk.Text = "パソコン非表示";
             this.label229.Location = new System.Drawing.Point(10, 358);
             this.label229.Name = "label229";
-            this.label229.Size = new System.Drawing.Size(135, 15);
+            this.label229.Size = new System.Drawing.Size(135, 17);
             this.label229.Text = "パソコン用の本文";
             this.authInfo4_txt.Location = new System.Drawing.Point(150, 355);
             this.authInfo4_txt.Name = "authInfo4_txt";

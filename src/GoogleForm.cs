@@ -61,7 +61,7 @@ namespace WebBrowser
 			// 
 			this.ok_btn.Location = new System.Drawing.Point(316, 270);
 			this.ok_btn.Name = "ok_btn";
-			this.ok_btn.Size = new System.Drawing.Size(75, 23);
+			this.ok_btn.Size = new System.Drawing.Size(75, 25);
 			this.ok_btn.TabIndex = 2;
 			this.ok_btn.Text = "OK";
 			this.ok_btn.Click += new System.EventHandler(this.ok_btn_Click);
@@ -70,7 +70,7 @@ namespace WebBrowser
 			// 
 			this.cancel_btn.Location = new System.Drawing.Point(397, 270);
 			this.cancel_btn.Name = "cancel_btn";
-			this.cancel_btn.Size = new System.Drawing.Size(75, 23);
+			this.cancel_btn.Size = new System.Drawing.Size(75, 25);
 			this.cancel_btn.TabIndex = 3;
 			this.cancel_btn.Text = "キャンセル";
 			this.cancel_btn.Click += new System.EventHandler(this.cancel_btn_Click);

@@ -44,7 +44,7 @@ namespace WebBrowser
 			// 
 			this.label1.Location = new System.Drawing.Point(12, 15);
 			this.label1.Name = "label1";
-			this.label1.Size = new System.Drawing.Size(140, 15);
+			this.label1.Size = new System.Drawing.Size(140, 17);
 			this.label1.Text = "ﾃﾝﾌﾟﾚｰﾄ";
 			// 
 			// temp_txt
@@ -60,7 +60,7 @@ namespace WebBrowser
 			// 
 			this.ok_btn.Location = new System.Drawing.Point(604, 420);
 			this.ok_btn.Name = "ok_btn";
-			this.ok_btn.Size = new System.Drawing.Size(75, 23);
+			this.ok_btn.Size = new System.Drawing.Size(75, 25);
 			this.ok_btn.TabIndex = 1;
 			this.ok_btn.Text = "OK";
 			this.ok_btn.Click += new System.EventHandler(this.ok_btn_Click);
@@ -69,7 +69,7 @@ namespace WebBrowser
 			// 
 			this.cancel_btn.Location = new System.Drawing.Point(685, 420);
 			this.cancel_btn.Name = "cancel_btn";
-			this.cancel_btn.Size = new System.Drawing.Size(75, 23);
+			this.cancel_btn.Size = new System.Drawing.Size(75, 25);
 			this.cancel_btn.TabIndex = 2;
 			this.cancel_btn.Text = "キャンセル";
 			this.cancel_btn.Click += new System.EventHandler(this.cancel_btn_Click);

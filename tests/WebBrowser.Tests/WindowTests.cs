@@ -40,6 +40,29 @@ namespace WebBrowser.Tests
 		}
 
 		[Fact]
+		public void EveryCaptionBoxHoldsALineOfTheJapaneseFont()
+		{
+			Form1 form = Helper.Open("win5");
+			foreach (Form window in new Form[] { form, new CMInitForm(), new HtmlTempForm(), new GoogleForm(), new HtaccessForm() })
+			{
+				AssertCaptionsFit(window);
+				window.Dispose();
+			}
+		}
+
+		static void AssertCaptionsFit(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				if (control is Label || control is Button)
+				{
+					Assert.True(control.Height >= (control is Label ? 17 : 25), control.Name);
+				}
+				AssertCaptionsFit(control);
+			}
+		}
+
+		[Fact]
 		public void CategoryPageTickSwitchesItsControls()
 		{
 			Form1 form = Helper.Open("win2");
