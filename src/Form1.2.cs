@@ -21,13 +21,14 @@ namespace WebBrowser
 			// Save does nothing while the tab control is disabled, so no field is copied to
 			// siteConfig and nothing is written to disk.
 			if(!(tabControl1.Enabled)){return;}
+			SetCrLf(this);
 
 			//ＡＢＯＵＴ
 			siteConfig.about_txt1 = subpge1Title_txt.Text;
 			String txtAbout = subpge1Info_txt.Text;
 			// Line breaks are stored as the %%RN%% marker. Each CR becomes the marker first, then
-			// every LF is dropped, so "a\r\nb" is stored as "a%%RN%%b". A lone LF with no CR
-			// before it disappears and does not become a break.
+			// every LF is dropped, so "a\r\nb" is stored as "a%%RN%%b". A lone LF (typed under
+			// Mono) was made CRLF by SetCrLf above, so it becomes a break too.
 			txtAbout = txtAbout.Replace("\r","%%RN%%");
 			txtAbout = txtAbout.Replace("\n","");
 			siteConfig.about_txt2 = txtAbout;

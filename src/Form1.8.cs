@@ -114,6 +114,26 @@ namespace WebBrowser
 			table[key] = value;
 		}
 
+		/// <summary>
+		/// 複数行テキストボックスのLFだけの改行（Monoで入力した改行）をCRLFにする
+		/// </summary>
+		private void SetCrLf(Control parent)
+		{
+			foreach (Control control in parent.Controls)
+			{
+				TextBox textBox = control as TextBox;
+				if (textBox != null && textBox.Multiline)
+				{
+					string text = Regex.Replace(textBox.Text, "(?<!\r)\n", "\r\n");
+					if (text != textBox.Text)
+					{
+						textBox.Text = text;
+					}
+				}
+				SetCrLf(control);
+			}
+		}
+
 		private void CreateHtml_About(int mode)
 		{
 			CreateHtml_Sub(mode, 1, subpge1Title_txt.Text, subpge1Info_txt.Text, siteConfig.subpage1FileName);

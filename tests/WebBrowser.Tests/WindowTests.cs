@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,6 +37,21 @@ namespace WebBrowser.Tests
 			Assert.True(Helper.Box(form, "authPassURL_txt").Enabled);
 			Assert.True(Helper.Get<CheckBox>(form, "authIsPC_chk").Checked);
 			Assert.True(Helper.Box(form, "authInfo4_txt").Enabled);
+			form.Close();
+		}
+
+		[Fact]
+		public void TypedLineBreaksBecomeBreaksAndSurviveARestart()
+		{
+			Form1 form = Helper.Open("win4");
+			Helper.Box(form, "subpge1Info_txt").Text = "一行目\n二行目";
+			Helper.Preview(form, "ｻﾌﾞﾍﾟｰｼﾞ1");
+			Assert.Contains("一行目<br>\r\n二行目", Helper.Read("prev/win4/subpage1.html"));
+			Assert.Contains("一行目%%RN%%二行目", File.ReadAllText(Helper.Data + "param/win4.xml"));
+			form.Close();
+
+			form = Helper.Open("win4");
+			Assert.Equal("一行目\r\n二行目", Helper.Box(form, "subpge1Info_txt").Text);
 			form.Close();
 		}
 
