@@ -34,9 +34,10 @@ namespace WebBrowser
 
 
 
-			// Conversion runs only when old settings exist and the new data folder has none, so a
-			// finished conversion is not repeated. Returns 2 when nothing needs converting.
-			if (File.Exists(fname) && !File.Exists(newPath + @"\config.ini.enc"))
+			// Conversion runs only when old settings exist, in the working directory or in exePath, and
+			// the new data folder has none, so a finished conversion is not repeated. Returns 2 when
+			// nothing needs converting.
+			if ((File.Exists(fname) || File.Exists(exePath + @"\config.ini.enc")) && !File.Exists(newPath + @"\config.ini.enc"))
 			{
 
 				if (MessageBox.Show("■データコンバートの確認\r\n\r\n\r\n新しいナナコツールＸをご利用頂くには、データのコンバートを行う必要があります。\r\n\r\nコンバートを行う前に、必ず下記のフォルダをフォルダ毎バックアップをとって下さい。\r\n\r\n\r\n●バックアップフォルダ\r\n\r\n" + localPath + "\r\n\r\n\r\nデータのコンバートを実行しますか？\r\n", "確認", MessageBoxButtons.YesNo) == DialogResult.Yes)

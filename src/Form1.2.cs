@@ -583,12 +583,13 @@ namespace WebBrowser
 						WS_Path += Fileary[i] + Path.DirectorySeparatorChar;
 					}
 					siteConfig.app_path = WS_Path;
-					// Any exception from saving the folder or building the preview is swallowed
-					// with no message.
+					// Any exception from saving the folder or building the preview is shown.
 					siteConfig.Save(DirName);
 
     				Preview();
-				}catch(Exception){}
+				}catch(Exception ex){
+					MessageBox.Show(ex.Message);
+				}
 			}
 		}
 		//*********************

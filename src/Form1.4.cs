@@ -525,7 +525,7 @@ namespace WebBrowser
                     // A user agent that matches none of the mobile patterns gets authHead and the
                     // PC notice instead of the page. This is followed by the home link and QR
                     // image when a home URL is set.
-                    object[] parts = new object[] { "<?php\r\n\r\n$UA = $_SERVER{'HTTP_USER_AGENT'};\r\n$IsPC = true;\r\nif (preg_match(\"/DoCoMo/i\", $UA )) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/(J\\-PHONE|Vodafone|MOT\\-[CV]980|SoftBank)/i\", $UA)) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/KDDI\\-/i\", $data) || preg_match(\"/UP\\.Browser/i\", $UA)) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/^PDXGW/i\", $data) || preg_match(\"/(DDIPOCKET|WILLCOM);/i\", $UA)) {\r\n  $IsPC = false;\r\n}\r\n\r\nif($IsPC)\r\n{\r\necho <<<EOF\r\n\r\n", authHead, "\r\n", this.emoji.AuthConvert(this.authTopInfo4_txt.Text.Replace("\r\n", "<br>\r\n")), "\r\n\r\n" };
+                    object[] parts = new object[] { "<?php\r\n\r\n$UA = $_SERVER['HTTP_USER_AGENT'];\r\n$IsPC = true;\r\nif (preg_match(\"/DoCoMo/i\", $UA )) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/(J\\-PHONE|Vodafone|MOT\\-[CV]980|SoftBank)/i\", $UA)) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/KDDI\\-/i\", $UA) || preg_match(\"/UP\\.Browser/i\", $UA)) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/^PDXGW/i\", $UA) || preg_match(\"/(DDIPOCKET|WILLCOM);/i\", $UA)) {\r\n  $IsPC = false;\r\n}\r\n\r\nif($IsPC)\r\n{\r\necho <<<EOF\r\n\r\n", authHead, "\r\n", this.emoji.AuthConvert(this.authTopInfo4_txt.Text.Replace("\r\n", "<br>\r\n")), "\r\n\r\n" };
                     pcBlock = string.Concat(parts);
                     if (!"".Equals(this.home_url_txt.Text))
                     {
@@ -1049,8 +1049,7 @@ namespace WebBrowser
                                 }
                                 catch (Exception ex)
                                 {
-                                    // Only the preview copy reports failures. The publish branch
-                                    // below swallows them.
+                                    // The preview and the publish copies both report failures.
                                     MessageBox.Show(ex.Message);
                                 }
                             }
@@ -1145,8 +1144,9 @@ namespace WebBrowser
                                         body = body.Replace("<%image%>", "<img src=\"img/" + fileName + "\" border=\"0\" alt=\"" + fileName + "\">");
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    MessageBox.Show(ex.Message);
                                 }
                             }
                             else
@@ -1367,7 +1367,7 @@ namespace WebBrowser
                             // password entered once is passed on from page to page.
                             if ((mode == 1) && this.config.htmlcreate_flg.Equals("0"))
                             {
-                                contentsHtml = contentsHtml.Replace("<%コンテンツ前%>", "<a href=\"" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + prevNumber) + ".php?p=<?php echo(\"$p\");?>\">" + this.content_prev.Text + "</a>");
+                                contentsHtml = contentsHtml.Replace("<%コンテンツ前%>", "<a href=\"" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + prevNumber) + ".php?p=<?php echo(urlencode(\"$p\"));?>\">" + this.content_prev.Text + "</a>");
                             }
                             else
                             {
@@ -1387,7 +1387,7 @@ namespace WebBrowser
                             }
                             if ((mode == 1) && this.config.htmlcreate_flg.Equals("0"))
                             {
-                                contentsHtml = contentsHtml.Replace("<%コンテンツ次%>", "<a href=\"" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + nextNumber) + ".php?p=<?php echo(\"$p\");?>\">" + this.content_next.Text + "</a>");
+                                contentsHtml = contentsHtml.Replace("<%コンテンツ次%>", "<a href=\"" + this.GetH(fileNameTable, this.siteConfig.contentsFileName + "" + nextNumber) + ".php?p=<?php echo(urlencode(\"$p\"));?>\">" + this.content_next.Text + "</a>");
                             }
                             else
                             {
@@ -1444,7 +1444,7 @@ namespace WebBrowser
                                 // rewritten for all later items.
                                 authHead = authHead.Replace("img src=\"image\"", "img src=\"../image\"");
                             }
-                            object[] parts = new object[] { "<?php\r\n\r\n$UA = $_SERVER{'HTTP_USER_AGENT'};\r\n$IsPC = true;\r\nif (preg_match(\"/DoCoMo/i\", $UA )) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/(J\\-PHONE|Vodafone|MOT\\-[CV]980|SoftBank)/i\", $UA)) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/KDDI\\-/i\", $data) || preg_match(\"/UP\\.Browser/i\", $UA)) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/^PDXGW/i\", $data) || preg_match(\"/(DDIPOCKET|WILLCOM);/i\", $UA)) {\r\n  $IsPC = false;\r\n}\r\n\r\nif($IsPC)\r\n{\r\necho <<<EOF\r\n\r\n", authHead, "\r\n", this.emoji.AuthConvert(this.GetHTMLConvert(this.authInfo4_txt.Text)), "\r\n" };
+                            object[] parts = new object[] { "<?php\r\n\r\n$UA = $_SERVER['HTTP_USER_AGENT'];\r\n$IsPC = true;\r\nif (preg_match(\"/DoCoMo/i\", $UA )) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/(J\\-PHONE|Vodafone|MOT\\-[CV]980|SoftBank)/i\", $UA)) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/KDDI\\-/i\", $UA) || preg_match(\"/UP\\.Browser/i\", $UA)) {\r\n  $IsPC = false;\r\n} else if (preg_match(\"/^PDXGW/i\", $UA) || preg_match(\"/(DDIPOCKET|WILLCOM);/i\", $UA)) {\r\n  $IsPC = false;\r\n}\r\n\r\nif($IsPC)\r\n{\r\necho <<<EOF\r\n\r\n", authHead, "\r\n", this.emoji.AuthConvert(this.GetHTMLConvert(this.authInfo4_txt.Text)), "\r\n" };
                             contentsPcBlock = string.Concat(parts);
                             if (!"".Equals(this.home_url_txt.Text))
                             {
@@ -1546,7 +1546,7 @@ namespace WebBrowser
                                 {
                                     // Index page links carry ?p= in the same way, so that the
                                     // password stays valid across pages.
-                                    prevLink = "<a href=\"index" + prevSuffix + ".php?p=<?php echo(\"$p\");?>\">" + this.top_prev.Text + "</a> ";
+                                    prevLink = "<a href=\"index" + prevSuffix + ".php?p=<?php echo(urlencode(\"$p\"));?>\">" + this.top_prev.Text + "</a> ";
                                 }
                                 else
                                 {
@@ -1570,7 +1570,7 @@ namespace WebBrowser
                                 }
                                 if ((mode == 1) && this.config.htmlcreate_flg.Equals("0"))
                                 {
-                                    nextLink = "<a href=\"index" + nextSuffix + ".php?p=<?php echo(\"$p\");?>\">" + this.top_next.Text + "</a>";
+                                    nextLink = "<a href=\"index" + nextSuffix + ".php?p=<?php echo(urlencode(\"$p\"));?>\">" + this.top_next.Text + "</a>";
                                 }
                                 else
                                 {
@@ -1651,7 +1651,7 @@ namespace WebBrowser
                         }
                         if ((mode == 1) && this.config.htmlcreate_flg.Equals("0"))
                         {
-                            prevLink = "<a href=\"index" + prevSuffix + ".php?p=<?php echo(\"$p\");?>\">" + this.top_prev.Text + "</a> ";
+                            prevLink = "<a href=\"index" + prevSuffix + ".php?p=<?php echo(urlencode(\"$p\"));?>\">" + this.top_prev.Text + "</a> ";
                         }
                         else
                         {

@@ -627,10 +627,10 @@ namespace WebBrowser
 				if (config.htmlcreate_flg.Equals ("0")) {
 					string htmlAD3 = siteConfig.cm_txt3;
 					// Here %%RN%% separates rotating-ad entries rather than marking a line break.
-					// Each entry is trimmed, its CR and LF removed and its double quotes escaped,
-					// then it becomes one element of a PHP array literal. For example, stored
-					// "A%%RN%%B" yields $cm_array1 = array("A",\r\n"B"); and the page picks one
-					// element at random each time it is served.
+					// Each entry is trimmed, its CR and LF removed and its backslashes, double quotes
+					// and dollar signs escaped, then it becomes one element of a PHP array literal.
+					// For example, stored "A%%RN%%B" yields $cm_array1 = array("A",\r\n"B"); and the
+					// page picks one element at random each time it is served.
 					htmlAD3 = htmlAD3.Replace("%%RN%%", "\t");
 					// 文字列を分解する
 					string[] htmlAD3_arr = htmlAD3.Split ('\t');
@@ -646,7 +646,9 @@ namespace WebBrowser
 								cm_flg1 = true;
 								tmp_ad3 = tmp_ad3.Replace ("\n", "");
 								tmp_ad3 = tmp_ad3.Replace ("\r", "");
+								tmp_ad3 = tmp_ad3.Replace ("\\", "\\\\");
 								tmp_ad3 = tmp_ad3.Replace ("\"", "\\\"");
+								tmp_ad3 = tmp_ad3.Replace ("$", "\\$");
 								// A comma goes in only once the literal has grown past its opening
 								// text, so the first element gets no leading comma.
 								if (! cm_array1.Equals ("$cm_array1 = array(")) {
@@ -691,7 +693,9 @@ namespace WebBrowser
 								cm_flg2 = true;
 								tmp_ad4 = tmp_ad4.Replace ("\n", "");
 								tmp_ad4 = tmp_ad4.Replace ("\r", "");
+								tmp_ad4 = tmp_ad4.Replace ("\\", "\\\\");
 								tmp_ad4 = tmp_ad4.Replace ("\"", "\\\"");
+								tmp_ad4 = tmp_ad4.Replace ("$", "\\$");
 								if (! cm_array2.Equals ("$cm_array2 = array(")) {
 									cm_array2 += ",\r\n";
 								}

@@ -303,7 +303,8 @@ namespace WebBrowser
 								}
 							} catch(Exception){}	
 						}
-					} catch(Exception) {
+					} catch(Exception e) {
+						MessageBox.Show(e.Message);
 					}
 				} else {
 					//存在しない時は置き換えるだけ
@@ -647,7 +648,8 @@ namespace WebBrowser
 
 					MessageBox.Show("画像を表示する部分に<%image"+v+"%>タグを書いて下さい" , "確認");
 
-				} catch(Exception) {
+				} catch(Exception e) {
+					MessageBox.Show(e.Message);
 				}
 			}
 		}

@@ -64,8 +64,11 @@ namespace WebBrowser
 		string dirPath = config.configPath + "data";
 		
 		//リネーム
-		if(System.IO.File.Exists(".\\lsite.ini.enc"))
+		// The old file is moved only when the data folder holds none, and the folder is made first.
+		if(System.IO.File.Exists(".\\lsite.ini.enc") && !System.IO.File.Exists(dirPath + "\\lsite.ini.enc")) {
+			System.IO.Directory.CreateDirectory(dirPath);
 			System.IO.File.Move(".\\lsite.ini.enc",dirPath + "\\lsite.ini.enc");
+		}
 		
 		// With no settings file, both collections stay empty.
 		if(System.IO.File.Exists(dirPath + "\\lsite.ini.enc")) {

@@ -35,8 +35,7 @@ namespace WebBrowser
 		/// </summary>
 		private Thread thread;
 		/// <summary>
-		/// Shared hand-off between Play and worker; a later Play replaces it before an earlier one
-		/// is played.
+		/// Shared hand-off between Play and worker; each worker takes it and leaves null in its place.
 		/// </summary>
 		private Stream stream;
 
@@ -87,14 +86,14 @@ namespace WebBrowser
 					stream = assembly.GetManifestResourceStream("WebBrowser.reset.wav");
 				} else if (i == 20) {
 					System.DateTime dt = System.DateTime.Now;
-					// Hour runs from 0 to 23. Hours 1 to 12 pick the first greeting and 13 to 23
-					// the second, so at hour 0 this branch picks none.
+					// Hour runs from 0 to 23. Hours 0 to 12 pick the first greeting and 13 to 23
+					// the second.
 					int timeCnt = dt.Hour;
 					Random rnd = new Random();
 					// Half the time the time-of-day greeting is replaced by a fixed clip.
 					int rand = rnd.Next(2);
 					if (rand == 0) {
-						if (timeCnt > 0 && timeCnt <= 12) {
+						if (timeCnt >= 0 && timeCnt <= 12) {
 							stream = assembly.GetManifestResourceStream("WebBrowser.oha.wav");
 						} else if (timeCnt > 12 && timeCnt <= 24) {
 							stream = assembly.GetManifestResourceStream("WebBrowser.konni.wav");
@@ -154,19 +153,19 @@ namespace WebBrowser
 		}
 
 		/// <summary>
-		/// Plays the pending stream, then starts a fresh worker. That worker exits at once if
-		/// nothing is pending, or plays a stream set by Play during playback.
+		/// Takes and plays the pending stream, then starts a fresh worker. That worker exits at once
+		/// if nothing is pending, or plays a stream set by Play during playback.
 		/// </summary>
 		private void worker() {
 			try {
+				// Taken in one step, so a stream that Play sets meanwhile is left for the next worker.
+				Stream stream = Interlocked.Exchange(ref this.stream, null);
 				if (stream != null) {
 					SoundPlayer player = new SoundPlayer(stream);
 					// PlaySync blocks only this worker thread until the clip ends.
 					player.PlaySync();
 					player.Dispose();
 					stream.Close();
-					// Cleared so the next worker does not replay the same stream.
-					stream = null;
 
 					thread = new Thread(new ThreadStart(this.worker));
 					thread.Start();

@@ -14,7 +14,7 @@ namespace WebBrowser.Tests
 		{
 			ImageData item = Helper.Item("記事", "", "本文<%emoji5%>");
 			item.SetPassword("pw2");
-			ImageManager.GetInstance().SetImageDataArray("pub1", new[] { item });
+			ImageManager.GetInstance().SetImageDataArray("pub1", new[] { item, Helper.Item("記事2", "", "本文2") });
 			Form1 form = Helper.Open("pub1");
 			Helper.Box(form, "home_url_txt").Text = "http://example.com/m/";
 			Helper.Box(form, "subpge1Info_txt").Text = "<%emoji1%>晴れ";
@@ -29,6 +29,7 @@ namespace WebBrowser.Tests
 			Helper.Box(form, "amazon_keyword_txt").Text = "猫";
 			Helper.Box(form, "cm3_txt").Text = "広告A\r\n広告\"B\"";
 			Helper.Box(form, "top_pass_txt").Text = "pw";
+			Helper.Get<CheckBox>(form, "authTopIsPC_chk").Checked = true;
 			Helper.Box(form, "htaccess_txt").Text = "Options -Indexes";
 			Helper.Box(form, "google_sitemap_txt").Text = "<url>\r\n<loc><%携帯サイトURL%></loc>\r\n<lastmod><%更新日%></lastmod>\r\n</url>";
 			Helper.Box(form, "google_htmlfile_txt").Text = "google123.html";
@@ -39,6 +40,7 @@ namespace WebBrowser.Tests
 			string index = Helper.Read("hp/pub1/index.php");
 			Assert.StartsWith(new Emoji().GetEmoji(), index);
 			Assert.Contains("$pass=\"pw\"", index);
+			Assert.DoesNotContain("$_SERVER{", index);
 			Assert.Contains("<script>ad1</script>", index);
 			Assert.Contains("IchibaItem/Search", index);
 			Assert.Contains("\"AWSAccessKeyId\" => \"AKID\",\r\n  \"AssociateTag\" => \"tag-22\"", index);
@@ -48,6 +50,7 @@ namespace WebBrowser.Tests
 			Assert.Contains("<?php echo $emoji[1]; ?>晴れ", Helper.Read("hp/pub1/subpage1.php"));
 			string content = Helper.Read("hp/pub1/contents001.php");
 			Assert.Contains("$pass=\"pw2\"", content);
+			Assert.Contains("<a href=\"contents002.php?p=<?php echo(urlencode(\"$p\"));?>\">", content);
 			Assert.Contains("<?php echo $emoji[5]; ?>", content);
 			Assert.Equal("Options -Indexes", Helper.Read("hp/pub1/.htaccess"));
 			Assert.Contains("<loc>http://example.com/m/</loc>", Helper.Read("hp/pub1/sitemap.xml"));

@@ -1,6 +1,8 @@
+using System;
 using System.Collections;
 using System.IO;
 using System.Text;
+using System.Windows.Forms;
 using Xunit;
 
 namespace WebBrowser.Tests
@@ -40,6 +42,21 @@ namespace WebBrowser.Tests
 			Assert.Equal(new ArrayList { "1\tサイト\thost\t4\tuser\t6\t7" }, sites.siteArrayList);
 			Assert.Equal("サイト", sites.siteHashTable["サイトhostuser"]);
 			Assert.False(File.Exists(Helper.Data + "lsite.ini"));
+
+			// An old list left in the working folder does not stop the one in the data folder.
+			string old = Environment.CurrentDirectory;
+			string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "wb-old")).FullName;
+			File.Copy(Helper.Data + "lsite.ini.enc", dir + "/lsite.ini.enc", true);
+			Environment.CurrentDirectory = dir;
+			try
+			{
+				sites.Load();
+			}
+			finally
+			{
+				Environment.CurrentDirectory = old;
+			}
+			Assert.Equal(new ArrayList { "1\tサイト\thost\t4\tuser\t6\t7" }, sites.siteArrayList);
 		}
 
 		[Fact]
@@ -82,9 +99,18 @@ namespace WebBrowser.Tests
 		}
 
 		[Fact]
-		public void OldDataMoveHasNothingToDo()
+		public void OldDataMoveHasNothingToDoOrMovesSettingsFromTheProgramFolder()
 		{
 			Assert.Equal(2, DataConvert.GetInstance().IsCheck());
+
+			// Old settings only beside the program, started from another folder.
+			Config.GetInstance().Save();
+			string beside = Path.GetDirectoryName(typeof(Config).Assembly.Location) + "/config.ini.enc";
+			File.Move(Helper.Data + "config.ini.enc", beside);
+			Helper.Answer(DialogResult.Yes);
+			Assert.Equal(1, DataConvert.GetInstance().IsCheck());
+			Assert.False(File.Exists(beside));
+			Assert.True(File.Exists(Helper.Data + "config.ini.enc"));
 		}
 	}
 }
