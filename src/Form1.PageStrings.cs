@@ -121,14 +121,14 @@ namespace WebBrowser
 			}
             htmlTempStr = htmlTempStr.Replace("<%外部URL2%>", gaibu_url_strWK2);
 
-            string saikyouistr = "";
+            string mostTop = "";
             if(!"".Equals(siteConfig.most_top))
             {
                 // Top text turns stored line markers into <br> directly, while the bottom text
                 // below turns them into CRLF and leaves line handling to GetHTMLConvert.
-                saikyouistr = siteConfig.most_top.Replace("%%RN%%", "<br>") + "<br>\r\n";
+                mostTop = siteConfig.most_top.Replace("%%RN%%", "<br>") + "<br>\r\n";
             }
-            htmlTempStr = htmlTempStr.Replace("<%最上位%>", saikyouistr);
+            htmlTempStr = htmlTempStr.Replace("<%最上位%>", mostTop);
 
             string adsense_strWK = "";
             if(!"".Equals(adsense) && mode == 1 && config.htmlcreate_flg.Equals("0"))
@@ -222,12 +222,12 @@ namespace WebBrowser
             }
             htmlTempStr = htmlTempStr.Replace("<%お問合せ%>", otoiawase_strWK);
 
-            string saiteiistr = "";
+            string mostLast = "";
             if(!"".Equals(siteConfig.most_last))
             {
-                saiteiistr = "" + GetHTMLConvert(siteConfig.most_last.Replace("%%RN%%", "\r\n")) + "<br>\r\n";
+                mostLast = "" + GetHTMLConvert(siteConfig.most_last.Replace("%%RN%%", "\r\n")) + "<br>\r\n";
             }
-            htmlTempStr = htmlTempStr.Replace("<%最下位%>", saiteiistr);
+            htmlTempStr = htmlTempStr.Replace("<%最下位%>", mostLast);
 
             string adsense2_strWK = "";
             if(!"".Equals(adsense2) && mode == 1 && config.htmlcreate_flg.Equals("0"))

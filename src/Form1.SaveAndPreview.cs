@@ -638,8 +638,8 @@ namespace WebBrowser
 						try {
 							// A subfolder named "i" is kept and all other subfolders are removed
 							// with their contents.
-							string dirz = Path.GetFileName(local_dirs[i]);
-							if("i".Equals(dirz)){
+							string folderName = Path.GetFileName(local_dirs[i]);
+							if("i".Equals(folderName)){
 
 							}else{
 								Directory.Delete(local_dirs[i], true);

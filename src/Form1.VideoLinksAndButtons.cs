@@ -275,13 +275,13 @@ namespace WebBrowser
 
 									// The publish tree writes .php by default and .html only when
 									// htmlcreate_flg is "1".
-									string hextenseion=".php";
+									string extension=".php";
 									if(this.config.htmlcreate_flg.Equals("1")) {
-										hextenseion=".html";
+										extension=".html";
 									}
 
 
-									StreamWriter sw2 = new StreamWriter(filePath3+"\\"+auFName2+""+hextenseion , false, System.Text.Encoding.GetEncoding(932) );
+									StreamWriter sw2 = new StreamWriter(filePath3+"\\"+auFName2+""+extension , false, System.Text.Encoding.GetEncoding(932) );
 	  								sw2.Write(data);
 									sw2.Close();
 								} else {
@@ -292,12 +292,12 @@ namespace WebBrowser
 										Directory.CreateDirectory(filePath3+"\\"+baseDir);
 									}
 
-									string hextenseion=".php";
+									string extension=".php";
 									if(this.config.htmlcreate_flg.Equals("1")) {
-										hextenseion=".html";
+										extension=".html";
 									}
 
-									StreamWriter sw2 = new StreamWriter(filePath3+"\\"+baseDir+"\\"+auFName2+""+hextenseion , false, System.Text.Encoding.GetEncoding(932) );
+									StreamWriter sw2 = new StreamWriter(filePath3+"\\"+baseDir+"\\"+auFName2+""+extension , false, System.Text.Encoding.GetEncoding(932) );
 	  								sw2.Write(data);
 									sw2.Close();
 								}
@@ -361,12 +361,12 @@ namespace WebBrowser
 										Directory.CreateDirectory(filePath4+"\\"+baseDir);
 									}
 
-									string hextenseion=".php";
+									string extension=".php";
 									if(this.config.htmlcreate_flg.Equals("1")) {
-										hextenseion=".html";
+										extension=".html";
 									}
 
-									StreamWriter sw2 = new StreamWriter(filePath4+"\\"+auFName2+""+hextenseion , false, System.Text.Encoding.GetEncoding(932) );
+									StreamWriter sw2 = new StreamWriter(filePath4+"\\"+auFName2+""+extension , false, System.Text.Encoding.GetEncoding(932) );
 	  								sw2.Write(data);
 									sw2.Close();
 								} else {
@@ -377,12 +377,12 @@ namespace WebBrowser
 										Directory.CreateDirectory(filePath4+"\\"+baseDir);
 									}
 
-									string hextenseion=".php";
+									string extension=".php";
 									if(this.config.htmlcreate_flg.Equals("1")) {
-										hextenseion=".html";
+										extension=".html";
 									}
 
-									StreamWriter sw2 = new StreamWriter(filePath4+"\\"+baseDir+"\\"+auFName2+""+hextenseion , false, System.Text.Encoding.GetEncoding(932) );
+									StreamWriter sw2 = new StreamWriter(filePath4+"\\"+baseDir+"\\"+auFName2+""+extension , false, System.Text.Encoding.GetEncoding(932) );
 	  								sw2.Write(data);
 									sw2.Close();
 								}
@@ -511,7 +511,7 @@ namespace WebBrowser
 					DateTime dt=DateTime.Now;
 					// The date is in yyyy-MM-dd form with zero padding, for example 2 March in the
 					// current year becomes year-03-02.
-					string today=""+dt.Year+"-"+GetXX(dt.Month)+"-"+GetXX(dt.Day);
+					string today=""+dt.Year+"-"+GetTwoDigits(dt.Month)+"-"+GetTwoDigits(dt.Day);
 					google_sitemap=google_sitemap.Replace("<%携帯サイトURL%>",home_url);
 					google_sitemap=google_sitemap.Replace("<%更新日%>",today);
 
@@ -545,19 +545,19 @@ namespace WebBrowser
 
 						// Eight text fields of each entry are replaced, including the three
 						// per-carrier video link names. Image paths are not touched.
-						ImageData[] floderAry = this.imgManager.GetImageDataArray(this.DirName);
-						ArrayList list5=new ArrayList();
-						if(floderAry != null) {
-							for(int i=0;i<floderAry.Length;i++) {
-								ImageData data=floderAry[i];
+						ImageData[] imageDataArray = this.imgManager.GetImageDataArray(this.DirName);
+						ArrayList list=new ArrayList();
+						if(imageDataArray != null) {
+							for(int i=0;i<imageDataArray.Length;i++) {
+								ImageData data=imageDataArray[i];
 								string title=data.GetTitle();
 								string body=data.GetBody();
 								string imvLinkName=data.GetimvLinkName();
 								string aumvLinkName=data.GetaumvLinkName();
 								string sbmvLinkName=data.GetsbmvLinkName();
-								string category=floderAry[i].GetCategory();
-								string categoryInfo=floderAry[i].GetCategoryInfo();
-								string titleInfo=floderAry[i].GetTitleInfo();
+								string category=imageDataArray[i].GetCategory();
+								string categoryInfo=imageDataArray[i].GetCategoryInfo();
+								string titleInfo=imageDataArray[i].GetTitleInfo();
 				
 								title=title.Replace(v1,v2);
 								body=body.Replace(v1,v2);
@@ -578,10 +578,10 @@ namespace WebBrowser
 								data.SetCategory(category);
 								data.SetCategoryInfo(categoryInfo);
 								data.SetTitleInfo(titleInfo);
-								list5.Add(data);
+								list.Add(data);
 							}
-							floderAry=(ImageData[]) list5.ToArray(typeof(ImageData));
-							this.imgManager.SetImageDataArray(this.DirName , floderAry);
+							imageDataArray=(ImageData[]) list.ToArray(typeof(ImageData));
+							this.imgManager.SetImageDataArray(this.DirName , imageDataArray);
 						}
 						// Reloads the config and refreshes the form so the controls show the
 						// replaced text.
@@ -795,7 +795,7 @@ namespace WebBrowser
 		/// <summary>
 		/// Pads numbers below 10 with a leading zero, for example 7 becomes "07" and 12 stays "12".
 		/// </summary>
-		private string GetXX(int i) {
+		private string GetTwoDigits(int i) {
 			if(i<10) {
 				return "0"+i;
 			} 
