@@ -34,12 +34,9 @@ namespace WebBrowser
 			siteConfig.about_txt2 = txtAbout;
 			// SelectedItem is read with no index check, unlike the combo boxes further down, so
 			// these three combos must already have a selection when Save runs.
-			String font_size2 = fontSize_cmb.SelectedItem.ToString();
-			siteConfig.font_size = font_size2;
-			String hr_size = hrSize_cmb.SelectedItem.ToString();
-			siteConfig.hr_size = hr_size;
-			String hr_width = hrWidth_cmb.SelectedItem.ToString();
-			siteConfig.hr_width = hr_width;
+			siteConfig.font_size = fontSize_cmb.SelectedItem.ToString();
+			siteConfig.hr_size = hrSize_cmb.SelectedItem.ToString();
+			siteConfig.hr_width = hrWidth_cmb.SelectedItem.ToString();
 
 			// FAQ
 			siteConfig.faq_txt1 = subpge2Title_txt.Text;
@@ -230,8 +227,7 @@ namespace WebBrowser
 
 			// 寄せ 2011/09/22追加
 			if( this.AlignCmb.SelectedIndex  >= 0 ){
-				String top_align = this.AlignCmb.SelectedItem.ToString();
-				siteConfig.top_align = top_align;
+				siteConfig.top_align = this.AlignCmb.SelectedItem.ToString();
 			}
 
 
@@ -239,19 +235,16 @@ namespace WebBrowser
 			siteConfig.top_marq_txt_color = top_mark_txt_color.Text;
 			siteConfig.top_marq_bak_color = top_mark_bak_color.Text;
 			if( this.MarqSpeedCmb.SelectedIndex  >= 0 ){
-				String top_marq_speed = this.MarqSpeedCmb.SelectedItem.ToString();
-				siteConfig.top_marq_speed = top_marq_speed;
+				siteConfig.top_marq_speed = this.MarqSpeedCmb.SelectedItem.ToString();
 			}
 			siteConfig.top_marq_txt = top_marq_txt.Text;
 			
 			//表示データ数
 			if( this.contentsPageNumCmb.SelectedIndex  >= 0 ){
-				String contentsPageNum = this.contentsPageNumCmb.SelectedItem.ToString();
-				siteConfig.contentsPageNum = contentsPageNum;
+				siteConfig.contentsPageNum = this.contentsPageNumCmb.SelectedItem.ToString();
 			}
 			if( this.categoryPageNumCmb.SelectedIndex  >= 0 ){
-				String categoryPageNum = this.categoryPageNumCmb.SelectedItem.ToString();
-				siteConfig.categoryPageNum = categoryPageNum;
+				siteConfig.categoryPageNum = this.categoryPageNumCmb.SelectedItem.ToString();
 			}
 			siteConfig.next_string = top_next.Text;
 			siteConfig.prev_string = top_prev.Text;
@@ -430,8 +423,7 @@ namespace WebBrowser
 			siteConfig.rakuten_keyword = rakuten_keyword_txt.Text;
 			// The encoding is kept unchanged when nothing is selected in the combo.
 			if(rakuten_textEncode_cmb.SelectedIndex >= 0){
-				String rakuten_textEncode = rakuten_textEncode_cmb.SelectedItem.ToString();
-				siteConfig.rakuten_textEncode = rakuten_textEncode;
+				siteConfig.rakuten_textEncode = rakuten_textEncode_cmb.SelectedItem.ToString();
 			}
 
 			//アマゾンAPI
@@ -440,8 +432,7 @@ namespace WebBrowser
 			siteConfig.secret_access_key = amazon_sakey_txt.Text;
 			siteConfig.amazon_keyword = amazon_keyword_txt.Text;
 			if(amazon_textEncode_cmb.SelectedIndex >= 0){
-				String amazon_textEncode = amazon_textEncode_cmb.SelectedItem.ToString();
-				siteConfig.amazon_textEncode = amazon_textEncode;
+				siteConfig.amazon_textEncode = amazon_textEncode_cmb.SelectedItem.ToString();
 			}
 
 			//HOMEのURL
