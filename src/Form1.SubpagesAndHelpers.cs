@@ -250,13 +250,19 @@ namespace WebBrowser
 			CreateHtml_s8_PP(1);
 			CreateHtml_s9_PP(1);
 			CreateHtml_s10_PP(1);
-			for (int i = 0; i < 2 && (i == 0 || SiteLinkHashtable.Count > 0); i++)
+			// As in Preview: a second pass when the first collected site links, so they are applied.
+			if (this.IsUseCategoryPage_chk.Checked)
 			{
-				if (this.IsUseCategoryPage_chk.Checked)
+				CreateHtml_LIST2(1);
+				if (SiteLinkHashtable.Count > 0)
 				{
 					CreateHtml_LIST2(1);
 				}
-				else
+			}
+			else
+			{
+				CreateHtml_LIST(1);
+				if (SiteLinkHashtable.Count > 0)
 				{
 					CreateHtml_LIST(1);
 				}
